@@ -637,6 +637,7 @@ namespace Glassbrick
 
         private void HookManager_KeyDown(object sender, KeyEventArgs e)
         {
+            MoveCursorKeyDown(e);
             Flags.isKeyDown = true;
             // isControlDown is set by Alt (LMenu), not by the Control key. FocusStep reads it when
             // handing over from keyboard to mouse.

@@ -107,7 +107,7 @@ namespace Glassbrick
         /// </summary>
         public sealed class ScopeTrace : IDisposable
         {
-            public ScopeTrace(string message, ScopeTrace.Category category, int? val)
+            public ScopeTrace(string message, ScopeTrace.Category category, int? val = null)
             {
                 // Interlocked gives each scope a unique id even when scopes start on several
                 // threads at once.

@@ -251,6 +251,17 @@ namespace Glassbrick
         private static readonly float?[] TrackSpeeds = { 1f / 32f, 1f / 16f, 1f / 8f, 1f / 4f, 1f / 3f };
 
         /// <summary>
+        /// Named modes of the mode cyclers.
+        /// </summary>
+        public static class OptionMode
+        {
+            /// <summary>
+            /// The zoom speed mode without easing (a null speed), so the zoom level snaps to its target.
+            /// </summary>
+            public const int Disabled = 4;
+        }
+
+        /// <summary>
         /// Resets the settings to the original defaults.
         /// </summary>
         public void ResetToDefaults()

@@ -44,7 +44,7 @@ namespace Glassbrick
         /// <param name="rows">The number of rows.</param>
         /// <param name="cols">The number of columns.</param>
         /// <param name="initial">The initial value of the matrix, given in row-major order.</param>
-        public Matrix(int rows, int cols, float[] initial)
+        public Matrix(int rows, int cols, params float[] initial)
         {
             // Data is given in row-major order and must fill the matrix exactly; 2 rows by 3
             // columns need 6 values.

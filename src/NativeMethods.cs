@@ -149,6 +149,14 @@ namespace Glassbrick
         [DllImport("user32.dll", CharSet = CharSet.Unicode)]
         public static extern int GetWindowText(IntPtr hWnd, StringBuilder text, int count);
 
+        /// <summary>
+        /// The nCmdShow values of ShowWindow that the program uses.
+        /// </summary>
+        public static class WindowShowCommand
+        {
+            public const int SW_RESTORE = 9;
+        }
+
         public enum SystemMetric
         {
             CxScreen = 0,
