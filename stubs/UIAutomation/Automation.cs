@@ -1,0 +1,259 @@
+// Plain stand-in for System.Windows.Automation (UI Automation, Windows' accessibility service),
+// which Mono does not have: the types and members the program calls. It keeps the handlers it is
+// given and removes them on request. No desktop events reach it here; RaiseFocusChanged and
+// RaiseTextSelectionChanged let a test raise a focus or text-selection change for an element whose
+// bounding rectangle (and selection rectangles) the test gives.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Automation.Text;
+
+namespace System.Windows.Automation
+{
+    public delegate void AutomationFocusChangedEventHandler(object sender, AutomationFocusChangedEventArgs e);
+
+    public delegate void AutomationEventHandler(object sender, AutomationEventArgs e);
+
+    public enum TreeScope
+    {
+        Element = 1,
+        Children = 2,
+        Descendants = 4,
+        Subtree = 7,
+        Parent = 8,
+        Ancestors = 16
+    }
+
+    /// <summary>
+    /// Identifies an automation event, property or pattern by name.
+    /// </summary>
+    public class AutomationIdentifier
+    {
+        internal AutomationIdentifier(string name)
+        {
+            ProgrammaticName = name;
+        }
+
+        public string ProgrammaticName { get; }
+    }
+
+    public class AutomationEvent : AutomationIdentifier
+    {
+        internal AutomationEvent(string name) : base(name)
+        {
+        }
+    }
+
+    public class AutomationProperty : AutomationIdentifier
+    {
+        internal AutomationProperty(string name) : base(name)
+        {
+        }
+    }
+
+    public class AutomationPattern : AutomationIdentifier
+    {
+        internal AutomationPattern(string name) : base(name)
+        {
+        }
+    }
+
+    public class AutomationEventArgs : EventArgs
+    {
+        public AutomationEventArgs(AutomationEvent eventId)
+        {
+            EventId = eventId;
+        }
+
+        public AutomationEvent EventId { get; }
+    }
+
+    public class AutomationFocusChangedEventArgs : AutomationEventArgs
+    {
+        public AutomationFocusChangedEventArgs(int idObject, int idChild) : base(AutomationElement.AutomationFocusChangedEvent)
+        {
+            ObjectId = idObject;
+            ChildId = idChild;
+        }
+
+        public int ObjectId { get; }
+
+        public int ChildId { get; }
+    }
+
+    public class ElementNotAvailableException : InvalidOperationException
+    {
+    }
+
+    /// <summary>
+    /// An element of the desktop, here only its bounding rectangle and text selection.
+    /// </summary>
+    public sealed class AutomationElement
+    {
+        public static readonly AutomationEvent AutomationFocusChangedEvent = new AutomationEvent("AutomationElementIdentifiers.AutomationFocusChangedEvent");
+
+        public static readonly AutomationProperty BoundingRectangleProperty = new AutomationProperty("AutomationElementIdentifiers.BoundingRectangleProperty");
+
+        private readonly Rect _bounds;
+        private readonly Rect[] _selection;
+
+        internal AutomationElement(Rect bounds, Rect[] selection)
+        {
+            _bounds = bounds;
+            _selection = selection;
+        }
+
+        public static AutomationElement RootElement { get; } = new AutomationElement(Rect.Empty, null);
+
+        public static AutomationElement FocusedElement { get; internal set; } = RootElement;
+
+        public AutomationElementInformation Current => new AutomationElementInformation(_bounds);
+
+        public object GetCurrentPropertyValue(AutomationProperty property)
+        {
+            if (property == BoundingRectangleProperty)
+            {
+                return _bounds;
+            }
+
+            throw new ArgumentException("Property not supported", nameof(property));
+        }
+
+        public object GetCurrentPattern(AutomationPattern pattern)
+        {
+            if (pattern == TextPattern.Pattern && _selection != null)
+            {
+                return new TextPattern(_selection);
+            }
+
+            throw new InvalidOperationException("Pattern not supported");
+        }
+
+        public struct AutomationElementInformation
+        {
+            internal AutomationElementInformation(Rect bounds)
+            {
+                BoundingRectangle = bounds;
+            }
+
+            public Rect BoundingRectangle { get; }
+        }
+    }
+
+    public class TextPattern
+    {
+        public static readonly AutomationPattern Pattern = new AutomationPattern("TextPatternIdentifiers.Pattern");
+
+        public static readonly AutomationEvent TextSelectionChangedEvent = new AutomationEvent("TextPatternIdentifiers.TextSelectionChangedEvent");
+
+        private readonly Rect[] _selection;
+
+        internal TextPattern(Rect[] selection)
+        {
+            _selection = selection;
+        }
+
+        public TextPatternRange[] GetSelection() => new[] { new TextPatternRange(_selection) };
+    }
+
+    public static class InvokePattern
+    {
+        public static readonly AutomationEvent InvokedEvent = new AutomationEvent("InvokePatternIdentifiers.InvokedEvent");
+    }
+
+    public static class Automation
+    {
+        private static readonly object Sync = new object();
+        private static readonly List<AutomationFocusChangedEventHandler> FocusHandlers = new List<AutomationFocusChangedEventHandler>();
+        private static readonly List<Tuple<AutomationEvent, AutomationElement, AutomationEventHandler>> EventHandlers = new List<Tuple<AutomationEvent, AutomationElement, AutomationEventHandler>>();
+
+        public static void AddAutomationFocusChangedEventHandler(AutomationFocusChangedEventHandler eventHandler)
+        {
+            lock (Sync)
+            {
+                FocusHandlers.Add(eventHandler);
+            }
+        }
+
+        public static void RemoveAutomationFocusChangedEventHandler(AutomationFocusChangedEventHandler eventHandler)
+        {
+            lock (Sync)
+            {
+                FocusHandlers.Remove(eventHandler);
+            }
+        }
+
+        public static void AddAutomationEventHandler(AutomationEvent eventId, AutomationElement element, TreeScope scope, AutomationEventHandler eventHandler)
+        {
+            lock (Sync)
+            {
+                EventHandlers.Add(Tuple.Create(eventId, element, eventHandler));
+            }
+        }
+
+        public static void RemoveAutomationEventHandler(AutomationEvent eventId, AutomationElement element, AutomationEventHandler eventHandler)
+        {
+            lock (Sync)
+            {
+                EventHandlers.RemoveAll(h => h.Item1 == eventId && h.Item2 == element && h.Item3 == eventHandler);
+            }
+        }
+
+        /// <summary>
+        /// Moves the keyboard focus to an element with the given bounds and tells the focus handlers.
+        /// </summary>
+        public static void RaiseFocusChanged(Rect bounds)
+        {
+            var element = new AutomationElement(bounds, null);
+            AutomationElement.FocusedElement = element;
+            AutomationFocusChangedEventHandler[] handlers;
+            lock (Sync)
+            {
+                handlers = FocusHandlers.ToArray();
+            }
+
+            foreach (var handler in handlers)
+            {
+                handler(element, new AutomationFocusChangedEventArgs(0, 0));
+            }
+        }
+
+        /// <summary>
+        /// Tells the text-selection handlers registered on the desktop's subtree that the text of
+        /// an element with the given bounds now has a selection over the given line rectangles.
+        /// </summary>
+        public static void RaiseTextSelectionChanged(Rect bounds, params Rect[] selection)
+        {
+            var element = new AutomationElement(bounds, selection);
+            AutomationEventHandler[] handlers;
+            lock (Sync)
+            {
+                handlers = EventHandlers.Where(h => h.Item1 == TextPattern.TextSelectionChangedEvent && h.Item2 == AutomationElement.RootElement)
+                    .Select(h => h.Item3).ToArray();
+            }
+
+            foreach (var handler in handlers)
+            {
+                handler(element, new AutomationEventArgs(TextPattern.TextSelectionChangedEvent));
+            }
+        }
+    }
+}
+
+namespace System.Windows.Automation.Text
+{
+    /// <summary>
+    /// A span of selected text, here only the rectangles of its lines.
+    /// </summary>
+    public class TextPatternRange
+    {
+        private readonly Rect[] _rectangles;
+
+        internal TextPatternRange(Rect[] rectangles)
+        {
+            _rectangles = rectangles;
+        }
+
+        public Rect[] GetBoundingRectangles() => _rectangles;
+    }
+}
