@@ -102,7 +102,7 @@ namespace Glassbrick
             this.textBoxReadingModeToggleKey.Enter += new System.EventHandler(this.keyTextBox_Enter);
             this.textBoxReadingModeToggleKey.KeyDown += new System.Windows.Forms.KeyEventHandler(this.keyTextBox_KeyDown);
             this.textBoxReadingModeToggleKey.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.keyTextBox_KeyPress);
-            this.textBoxReadingModeToggleKey.KeyUp += new System.Windows.Forms.KeyEventHandler(this.keyTextBox_KeyDown);
+            this.textBoxReadingModeToggleKey.KeyUp += new System.Windows.Forms.KeyEventHandler(this.keyTextBox_KeyUp);
             this.textBoxReadingModeToggleKey.Leave += new System.EventHandler(this.keyTextBox_Leave);
             this.textBoxReadingModeToggleKey.MouseDown += new System.Windows.Forms.MouseEventHandler(this.keyTextBox_MouseDown);
             // 
