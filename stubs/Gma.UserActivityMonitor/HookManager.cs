@@ -99,6 +99,7 @@ namespace Gma.UserActivityMonitor
             private const int XRecordFromServer = 0;
             private const int ShiftMask = 1;
 
+            private readonly IntPtr _control;
             private readonly IntPtr _data;
             private readonly UIntPtr _context;
             private readonly Keys[] _keys = new Keys[256];
@@ -109,6 +110,7 @@ namespace Gma.UserActivityMonitor
 
             private XRecordReader(IntPtr control, IntPtr data, UIntPtr context)
             {
+                _control = control;
                 _data = data;
                 _context = context;
                 for (int code = 8; code < 256; code++)
@@ -173,6 +175,14 @@ namespace Gma.UserActivityMonitor
                     Name = "X RECORD reader"
                 };
                 thread.Start();
+                // A thread blocked in XRecordEnableContext keeps Mono from exiting, so the context is
+                // disabled as the process ends, which lets the call return.
+                AppDomain.CurrentDomain.ProcessExit += (s, e) =>
+                {
+                    XRecordDisableContext(_control, _context);
+                    XSync(_control, 0);
+                    thread.Join(1000);
+                };
             }
 
             private void OnIntercept(IntPtr closure, IntPtr interceptData)
@@ -325,6 +335,9 @@ namespace Gma.UserActivityMonitor
 
             [DllImport("libXtst.so.6")]
             private static extern int XRecordEnableContext(IntPtr display, UIntPtr context, XRecordInterceptProc callback, IntPtr closure);
+
+            [DllImport("libXtst.so.6")]
+            private static extern int XRecordDisableContext(IntPtr display, UIntPtr context);
 
             [DllImport("libXtst.so.6")]
             private static extern void XRecordFreeData(IntPtr data);
