@@ -523,6 +523,7 @@ namespace Glassbrick
             Zoom.Target += _s.Settings.ZoomAmount.Value * delta;
             if (Zoom.Target > 5) Zoom.Target = 5;
             Flags.NeedsUpdate = true;
+            _s.SetLastZoomTime();
         }
 
         void ZoomOut(float delta)
@@ -530,6 +531,7 @@ namespace Glassbrick
             Zoom.Target -= _s.Settings.ZoomAmount.Value * delta;
             if (Zoom.Target < 0) Zoom.Target = 0;
             Flags.NeedsUpdate = true;
+            _s.SetLastZoomTime();
         }
 
         /// <summary>
