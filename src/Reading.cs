@@ -194,7 +194,7 @@ namespace Glassbrick
                     Flag.ShiftKey = true;
                     return;
                 case Keys.Escape:
-                    TurnOffTimer.Enabled = true;
+                    TurnOff();
                     e.Handled = true;
                     return;
                 case Keys.LWin:
