@@ -53,8 +53,6 @@ namespace Glassbrick
 
         void ClearBinding(InputAction action);
 
-        void Load();
-
         void Reload();
 
         void Reset();
