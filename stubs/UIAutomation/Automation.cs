@@ -16,69 +16,36 @@ namespace System.Windows.Automation
 
     public enum TreeScope
     {
-        Element = 1,
-        Children = 2,
-        Descendants = 4,
-        Subtree = 7,
-        Parent = 8,
-        Ancestors = 16
+        Subtree = 7
     }
 
     /// <summary>
-    /// Identifies an automation event, property or pattern by name.
+    /// Identifies an automation event; each instance stands for one event.
     /// </summary>
-    public class AutomationIdentifier
+    public sealed class AutomationEvent
     {
-        internal AutomationIdentifier(string name)
-        {
-            ProgrammaticName = name;
-        }
-
-        public string ProgrammaticName { get; }
     }
 
-    public class AutomationEvent : AutomationIdentifier
+    /// <summary>
+    /// Identifies an automation property; each instance stands for one property.
+    /// </summary>
+    public sealed class AutomationProperty
     {
-        internal AutomationEvent(string name) : base(name)
-        {
-        }
     }
 
-    public class AutomationProperty : AutomationIdentifier
+    /// <summary>
+    /// Identifies a control pattern; each instance stands for one pattern.
+    /// </summary>
+    public sealed class AutomationPattern
     {
-        internal AutomationProperty(string name) : base(name)
-        {
-        }
-    }
-
-    public class AutomationPattern : AutomationIdentifier
-    {
-        internal AutomationPattern(string name) : base(name)
-        {
-        }
     }
 
     public class AutomationEventArgs : EventArgs
     {
-        public AutomationEventArgs(AutomationEvent eventId)
-        {
-            EventId = eventId;
-        }
-
-        public AutomationEvent EventId { get; }
     }
 
     public class AutomationFocusChangedEventArgs : AutomationEventArgs
     {
-        public AutomationFocusChangedEventArgs(int idObject, int idChild) : base(AutomationElement.AutomationFocusChangedEvent)
-        {
-            ObjectId = idObject;
-            ChildId = idChild;
-        }
-
-        public int ObjectId { get; }
-
-        public int ChildId { get; }
     }
 
     public class ElementNotAvailableException : InvalidOperationException
@@ -90,9 +57,7 @@ namespace System.Windows.Automation
     /// </summary>
     public sealed class AutomationElement
     {
-        public static readonly AutomationEvent AutomationFocusChangedEvent = new AutomationEvent("AutomationElementIdentifiers.AutomationFocusChangedEvent");
-
-        public static readonly AutomationProperty BoundingRectangleProperty = new AutomationProperty("AutomationElementIdentifiers.BoundingRectangleProperty");
+        public static readonly AutomationProperty BoundingRectangleProperty = new AutomationProperty();
 
         private readonly Rect _bounds;
         private readonly Rect[] _selection;
@@ -142,9 +107,9 @@ namespace System.Windows.Automation
 
     public class TextPattern
     {
-        public static readonly AutomationPattern Pattern = new AutomationPattern("TextPatternIdentifiers.Pattern");
+        public static readonly AutomationPattern Pattern = new AutomationPattern();
 
-        public static readonly AutomationEvent TextSelectionChangedEvent = new AutomationEvent("TextPatternIdentifiers.TextSelectionChangedEvent");
+        public static readonly AutomationEvent TextSelectionChangedEvent = new AutomationEvent();
 
         private readonly Rect[] _selection;
 
@@ -158,7 +123,7 @@ namespace System.Windows.Automation
 
     public static class InvokePattern
     {
-        public static readonly AutomationEvent InvokedEvent = new AutomationEvent("InvokePatternIdentifiers.InvokedEvent");
+        public static readonly AutomationEvent InvokedEvent = new AutomationEvent();
     }
 
     public static class Automation
@@ -214,7 +179,7 @@ namespace System.Windows.Automation
 
             foreach (var handler in handlers)
             {
-                handler(element, new AutomationFocusChangedEventArgs(0, 0));
+                handler(element, new AutomationFocusChangedEventArgs());
             }
         }
 
@@ -234,7 +199,7 @@ namespace System.Windows.Automation
 
             foreach (var handler in handlers)
             {
-                handler(element, new AutomationEventArgs(TextPattern.TextSelectionChangedEvent));
+                handler(element, new AutomationEventArgs());
             }
         }
     }

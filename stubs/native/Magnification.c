@@ -73,5 +73,3 @@ int MagSetColorEffect(void *hwnd, const float *effect)
     return 1;
 }
 
-int MagSetInputTransform(int enabled, void *source, void *dest) { return 1; }
-int MagShowSystemCursor(int enabled) { return 1; }

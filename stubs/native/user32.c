@@ -7,29 +7,29 @@
 #include <stdio.h>
 #include <string.h>
 
-static int same_floats(float *last, const float *now, int n, int *seen)
+static int changed(void *last, const void *now, size_t size, int *seen)
 {
-    int same = *seen && memcmp(last, now, n * sizeof(float)) == 0;
-    memcpy(last, now, n * sizeof(float));
+    int differs = !*seen || memcmp(last, now, size) != 0;
+    memcpy(last, now, size);
     *seen = 1;
-    return same;
+    return differs;
 }
 
-static void print_matrix(const char *name, const float *m)
+static void print_floats(const char *name, const float *values, int n)
 {
     fprintf(stderr, "%s", name);
-    for (int i = 0; i < 25; i++)
-        fprintf(stderr, " %g", m[i]);
+    for (int i = 0; i < n; i++)
+        fprintf(stderr, " %g", values[i]);
     fprintf(stderr, "\n");
 }
 
 int SetMagnificationDesktopMagnification(double scale, int x, int y)
 {
-    static double last_scale;
-    static int last_x, last_y, seen;
-    if (!seen || scale != last_scale || x != last_x || y != last_y)
+    static struct { double scale; int x, y; } last;
+    static int seen;
+    struct { double scale; int x, y; } now = { scale, x, y };
+    if (changed(&last, &now, sizeof now, &seen))
         fprintf(stderr, "SetMagnificationDesktopMagnification %g %d %d\n", scale, x, y);
-    last_scale = scale; last_x = x; last_y = y; seen = 1;
     return 1;
 }
 
@@ -37,35 +37,32 @@ int SetMagnificationDesktopColorEffect(const float *effect)
 {
     static float last[25];
     static int seen;
-    if (!same_floats(last, effect, 25, &seen))
-        print_matrix("SetMagnificationDesktopColorEffect", effect);
+    if (changed(last, effect, sizeof last, &seen))
+        print_floats("SetMagnificationDesktopColorEffect", effect, 25);
     return 1;
 }
 
 int ShowSystemCursor(int show)
 {
-    static int last = -1;
-    if (show != last)
+    static int last, seen;
+    if (changed(&last, &show, sizeof show, &seen))
         fprintf(stderr, "ShowSystemCursor %d\n", show);
-    last = show;
     return 1;
 }
 
 void mouse_event(int flags, int dx, int dy, int buttons, uintptr_t extra)
 {
-    static int last_flags = -1, last_dx, last_dy;
-    if (flags != last_flags || dx != last_dx || dy != last_dy)
+    static struct { int flags, dx, dy; } last;
+    static int seen;
+    struct { int flags, dx, dy; } now = { flags, dx, dy };
+    if (changed(&last, &now, sizeof now, &seen))
         fprintf(stderr, "mouse_event 0x%x %d %d\n", flags, dx, dy);
-    last_flags = flags; last_dx = dx; last_dy = dy;
 }
 
-int GetSystemMetrics(int index) { return 0; }
-int GetWindowLong(void *hwnd, int index) { return 0; }
 int SetWindowLong(void *hwnd, int index, int value) { return 0; }
 int SetWindowPos(void *hwnd, void *after, int x, int y, int cx, int cy, unsigned flags) { return 1; }
 int SetForegroundWindow(void *hwnd) { return 1; }
 int SetLayeredWindowAttributes(void *hwnd, unsigned key, unsigned char alpha, unsigned flags) { return 1; }
-void *FindWindow(void *class_name, void *window_text) { return 0; }
 int ShowWindow(void *hwnd, int cmd) { return 1; }
 int GetGUIThreadInfo(void *thread, void *info) { return 0; }
 int GetWindowRect(void *hwnd, void *rect) { return 0; }
