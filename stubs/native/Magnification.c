@@ -3,24 +3,7 @@
  * program calls. The transform, source and colour calls print one line to standard error with
  * the values handed in, when they differ from the last call's; MagInitialize and
  * MagUninitialize succeed. */
-#include <stdio.h>
-#include <string.h>
-
-static int changed(void *last, const void *now, size_t size, int *seen)
-{
-    int differs = !*seen || memcmp(last, now, size) != 0;
-    memcpy(last, now, size);
-    *seen = 1;
-    return differs;
-}
-
-static void print_floats(const char *name, const float *values, int n)
-{
-    fprintf(stderr, "%s", name);
-    for (int i = 0; i < n; i++)
-        fprintf(stderr, " %g", values[i]);
-    fprintf(stderr, "\n");
-}
+#include "report.h"
 
 int MagInitialize(void) { return 1; }
 int MagUninitialize(void) { return 1; }

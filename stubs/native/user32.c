@@ -4,24 +4,7 @@
  * handed in, when they differ from the last call's; window calls succeed and do nothing; the
  * look-ups report nothing found. */
 #include <stdint.h>
-#include <stdio.h>
-#include <string.h>
-
-static int changed(void *last, const void *now, size_t size, int *seen)
-{
-    int differs = !*seen || memcmp(last, now, size) != 0;
-    memcpy(last, now, size);
-    *seen = 1;
-    return differs;
-}
-
-static void print_floats(const char *name, const float *values, int n)
-{
-    fprintf(stderr, "%s", name);
-    for (int i = 0; i < n; i++)
-        fprintf(stderr, " %g", values[i]);
-    fprintf(stderr, "\n");
-}
+#include "report.h"
 
 int SetMagnificationDesktopMagnification(double scale, int x, int y)
 {
