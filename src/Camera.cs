@@ -1296,6 +1296,7 @@ namespace Glassbrick
                     Zoom.Level = Zoom.Target;
                 else
                     Zoom.Level = 0;
+                Zoom.HasChanged = Zoom.Level != prevZoom;
                 return;
             }
 

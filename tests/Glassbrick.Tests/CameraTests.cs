@@ -93,6 +93,15 @@ namespace Glassbrick.Tests
                 System.Threading.Thread.Sleep(500);
                 rig.Frames(100);
                 Assert.Equal(1, rig.Magnifier.Factor, 3);
+
+                // Switched to the instant speed while a zoom is still easing.
+                Rig.Press(Keys.LMenu, Keys.D1);
+                rig.Frames(2);
+                rig.Change(s => s.ZoomSpeedActual.Mode = GlassbrickSettings.OptionMode.Disabled);
+                rig.Frames(2);
+                System.Threading.Thread.Sleep(500);
+                rig.Frames(2);
+                Assert.Equal(1, rig.Magnifier.Factor, 3);
             }
         }
 
