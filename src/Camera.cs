@@ -51,7 +51,7 @@ namespace Glassbrick
                 return;
             }
 
-            Rect rect = default(Rect);
+            Rect rect = Rect.Empty;
             try
             {
                 rect = (Rect)element.GetCurrentPropertyValue(AutomationElement.BoundingRectangleProperty);
@@ -65,9 +65,9 @@ namespace Glassbrick
                 Console.WriteLine(@"Result: {0}", rect);
             }
             if (rect.IsEmpty) return;
-            // The new rectangle is compared with the previous one, and the current one becomes the
-            // previous, so the same element refocused is not tracked twice.
-            if (Focus.GuiRectanglePre != rect)
+            // The new rectangle is compared with the current one, which then becomes the previous,
+            // so the same element refocused is not tracked twice.
+            if (Focus.GuiRectangle != rect)
             {
                 Focus.GuiRectanglePre = Focus.GuiRectangle;
                 Focus.GuiRectangle = rect;
@@ -139,7 +139,7 @@ namespace Glassbrick
 
             var rect = new Rect(x, y, w, h);
 
-            if (Focus.TextRectanglePre != rect)
+            if (Focus.TextRectangle != rect)
             {
                 Focus.TextRectanglePre = Focus.TextRectangle;
                 Focus.TextRectangle = rect;
@@ -150,7 +150,7 @@ namespace Glassbrick
         private void ShutdownTextChange()
         {
             if (TextEventHandler != null) Automation.RemoveAutomationEventHandler(
-                InvokePattern.InvokedEvent,
+                TextPattern.TextSelectionChangedEvent,
                 ElementSubscribedText,
                 TextEventHandler);
         }
@@ -202,7 +202,7 @@ namespace Glassbrick
             // several lines is framed as a whole.
             var rect = UnionRects(ranges.GetBoundingRectangles());
 
-            if (Focus.TextRectanglePre != rect)
+            if (Focus.TextRectangle != rect)
             {
                 Focus.TextRectanglePre = Focus.TextRectangle;
                 Focus.TextRectangle = rect;
@@ -217,10 +217,10 @@ namespace Glassbrick
 
         private void ShutdownTextSelectChange()
         {
-            if (TextEventHandler != null) Automation.RemoveAutomationEventHandler(
-                InvokePattern.InvokedEvent,
-                ElementSubscribedText,
-                TextEventHandler);
+            if (TextSelectEventHandler != null) Automation.RemoveAutomationEventHandler(
+                TextPattern.TextSelectionChangedEvent,
+                ElementSubscribedTextSelect,
+                TextSelectEventHandler);
         }
         #endregion
 
@@ -884,11 +884,14 @@ namespace Glassbrick
                     Move.Ctrl = false;
                     break;
                 case Keys.RControlKey:
+                    if (!Move.ClickL) break;
                     Move.ClickL = false;
                     MoveCursorClickLeft();
                     break;
                 case Keys.RMenu:
+                    if (!Move.ClickR) break;
                     Move.ClickR = false;
+                    MoveCursorClickRight();
                     break;
                 case Keys.RWin:
                     Move.ClickD = false;
@@ -937,8 +940,7 @@ namespace Glassbrick
             int x = Cursor.Position.X;
             int y = Cursor.Position.Y;
 
-            // Chooses down or up from ClickL, not ClickR.
-            if (Move.ClickL)
+            if (Move.ClickR)
             {
                 NativeMethods.mouse_event(NativeMethods.MOUSEEVENTF_RIGHTDOWN, x, y, 0, UIntPtr.Zero);
             }
@@ -1004,8 +1006,8 @@ namespace Glassbrick
             else if (Move.Up && Move.Down)
             {
                 if (!Move.Left || !Move.Right)
-                    if (Move.Left) angle = 180;
-                    else if (Move.Right) angle = 360;
+                    if (Move.Left) angle = 270;
+                    else if (Move.Right) angle = 90;
                 activity = true;
             }
             else if (Move.Down)

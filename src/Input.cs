@@ -89,9 +89,9 @@ namespace Glassbrick
 
             if (_s.Settings.MouseAccelerate)
             {
-                // The delta is divided as an integer before Abs, so anything below 120 notches in
-                // magnitude becomes 0; 240 gives 2, and 60 gives 0.
-                amount = Math.Abs(e.Delta / 120);
+                // One notch is a delta of 120, and finer wheels send parts of it: 240 gives 2, and
+                // 60 gives 0.5.
+                amount = Math.Abs(e.Delta / 120f);
             }
 
             // Modifiers must match exactly: with Control configured, Control+Shift does not zoom.

@@ -2,7 +2,8 @@
 // which Mono does not have: the types and members the program calls. It keeps the handlers it is
 // given and removes them on request. No desktop events reach it here; RaiseFocusChanged and
 // RaiseTextSelectionChanged let a test raise a focus or text-selection change for an element whose
-// bounding rectangle (and selection rectangles) the test gives.
+// bounding rectangle (and selection rectangles) the test gives; an element without bounds is gone
+// before they are read, and reading them throws ElementNotAvailableException.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -59,10 +60,10 @@ namespace System.Windows.Automation
     {
         public static readonly AutomationProperty BoundingRectangleProperty = new AutomationProperty();
 
-        private readonly Rect _bounds;
+        private readonly Rect? _bounds;
         private readonly Rect[] _selection;
 
-        internal AutomationElement(Rect bounds, Rect[] selection)
+        internal AutomationElement(Rect? bounds, Rect[] selection)
         {
             _bounds = bounds;
             _selection = selection;
@@ -72,13 +73,15 @@ namespace System.Windows.Automation
 
         public static AutomationElement FocusedElement { get; internal set; } = RootElement;
 
-        public AutomationElementInformation Current => new AutomationElementInformation(_bounds);
+        public AutomationElementInformation Current => new AutomationElementInformation(Bounds);
+
+        private Rect Bounds => _bounds ?? throw new ElementNotAvailableException();
 
         public object GetCurrentPropertyValue(AutomationProperty property)
         {
             if (property == BoundingRectangleProperty)
             {
-                return _bounds;
+                return Bounds;
             }
 
             throw new ArgumentException("Property not supported", nameof(property));
@@ -165,9 +168,10 @@ namespace System.Windows.Automation
         }
 
         /// <summary>
-        /// Moves the keyboard focus to an element with the given bounds and tells the focus handlers.
+        /// Moves the keyboard focus to an element with the given bounds, or to one that is gone
+        /// (null), and tells the focus handlers.
         /// </summary>
-        public static void RaiseFocusChanged(Rect bounds)
+        public static void RaiseFocusChanged(Rect? bounds)
         {
             var element = new AutomationElement(bounds, null);
             AutomationElement.FocusedElement = element;

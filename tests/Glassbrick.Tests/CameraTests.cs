@@ -52,19 +52,26 @@ namespace Glassbrick.Tests
                 rig.Frames(100);
                 Assert.Equal(Math.Pow(2, 0.5), rig.Magnifier.Factor, 3);
 
+                // A finer wheel's half notch zooms by half a step.
+                Rig.Down(Keys.LControlKey);
+                HookManager.RaiseMouseWheel(-60, 0, 0);
+                Rig.Up(Keys.LControlKey);
+                rig.Frames(100);
+                Assert.Equal(Math.Pow(2, 0.375), rig.Magnifier.Factor, 3);
+
                 // Other modifiers than the configured ones leave the wheel alone.
                 Rig.Down(Keys.LControlKey, Keys.LShiftKey);
                 HookManager.RaiseMouseWheel(120, 0, 0);
                 Rig.Up(Keys.LControlKey, Keys.LShiftKey);
                 rig.Frames(100);
-                Assert.Equal(Math.Pow(2, 0.5), rig.Magnifier.Factor, 3);
+                Assert.Equal(Math.Pow(2, 0.375), rig.Magnifier.Factor, 3);
 
                 rig.Change(s => s.MouseFlip = true);
                 Rig.Down(Keys.LControlKey);
                 HookManager.RaiseMouseWheel(120, 0, 0);
                 Rig.Up(Keys.LControlKey);
                 rig.Frames(100);
-                Assert.Equal(Math.Pow(2, 0.25), rig.Magnifier.Factor, 3);
+                Assert.Equal(Math.Pow(2, 0.125), rig.Magnifier.Factor, 3);
             }
         }
 
@@ -138,16 +145,19 @@ namespace Glassbrick.Tests
         {
             using (var rig = new Rig(s => s.CurrentTrackModeActual.Mode = TrackMode.Border))
             {
-                Cursor.Position = new System.Drawing.Point(Screen.Width / 2, Screen.Height / 2);
+                // From the left edge the view follows the pointer until it stands on the dead
+                // zone's right edge.
+                Cursor.Position = new System.Drawing.Point(0, Screen.Height / 2);
                 ZoomToFactorTwo(rig);
+                Cursor.Position = new System.Drawing.Point(Screen.Width * 3 / 4, Screen.Height / 2);
                 rig.Frames(200);
                 float x = rig.Magnifier.X;
 
-                Cursor.Position = new System.Drawing.Point(Screen.Width / 2 + 20, Screen.Height / 2);
+                Cursor.Position = new System.Drawing.Point(Screen.Width * 3 / 4 - 20, Screen.Height / 2);
                 rig.Frames(200);
                 Assert.Equal(x, rig.Magnifier.X);
 
-                Cursor.Position = new System.Drawing.Point(Screen.Width / 2 + Screen.Width / 4, Screen.Height / 2);
+                Cursor.Position = new System.Drawing.Point(Screen.Width * 7 / 8, Screen.Height / 2);
                 rig.Frames(200);
                 Assert.True(rig.Magnifier.X > x);
             }
@@ -174,6 +184,28 @@ namespace Glassbrick.Tests
                 Rig.Up(Keys.LMenu, Keys.Down);
                 rig.Frames(40);
                 Assert.Equal(before, Cursor.Position);
+
+                // Up and down cancel out, so with left held too the pointer goes left.
+                Rig.Down(Keys.LMenu, Keys.W, Keys.S, Keys.A);
+                rig.Frames(20);
+                Rig.Up(Keys.LMenu, Keys.W, Keys.S, Keys.A);
+                rig.Frames(40);
+                Assert.True(Cursor.Position.X < before.X - 50);
+                Assert.Equal(before.Y, Cursor.Position.Y);
+
+                // Right Alt in move mode presses and releases the right button; right Ctrl
+                // outside move mode clicks nothing.
+                string calls = NativeCalls.Capture(() =>
+                {
+                    Rig.Down(Keys.LMenu, Keys.D);
+                    rig.Frames(2);
+                    Rig.Press(Keys.RMenu);
+                    Rig.Up(Keys.LMenu, Keys.D);
+                    rig.Frames(40);
+                    Assert.False(rig.Camera.MoveActive);
+                    Rig.Press(Keys.RControlKey);
+                });
+                Assert.Equal(new[] { "0x8", "0x10" }, calls.Split('\n').Where(l => l.StartsWith("mouse_event")).Select(l => l.Split(' ')[1]));
             }
         }
 
@@ -182,20 +214,41 @@ namespace Glassbrick.Tests
         {
             using (var rig = new Rig())
             {
+                var element = new Rect(Screen.Width / 2 + 200, Screen.Height / 2 + 100, 40, 20);
+                var lines = new[] { new Rect(Screen.Width / 2 - 100, Screen.Height / 2 - 50, 40, 16), new Rect(Screen.Width / 2 - 140, Screen.Height / 2 - 34, 60, 16) };
+                void FocusOn(Rect? bounds)
+                {
+                    Automation.RaiseFocusChanged(bounds);
+                    Rig.Press(Keys.Tab);
+                    rig.Frames(200);
+                }
+
+                void Select(params Rect[] selection)
+                {
+                    Automation.RaiseTextSelectionChanged(new Rect(0, 0, Screen.Width, Screen.Height), selection);
+                    Rig.Press(Keys.End);
+                    rig.Frames(200);
+                }
+
                 Cursor.Position = new System.Drawing.Point(Screen.Width / 2, Screen.Height / 2);
                 ZoomToFactorTwo(rig);
 
-                Automation.RaiseFocusChanged(new Rect(Screen.Width / 2 + 200, Screen.Height / 2 + 100, 40, 20));
-                Rig.Press(Keys.Tab);
-                rig.Frames(200);
+                FocusOn(element);
                 Assert.Equal(Screen.Width / 4 + 220, rig.Magnifier.X, 0);
                 Assert.Equal(Screen.Height / 4 + 110, rig.Magnifier.Y, 0);
 
-                Automation.RaiseTextSelectionChanged(new Rect(0, 0, Screen.Width, Screen.Height),
-                    new Rect(Screen.Width / 2 - 100, Screen.Height / 2 - 50, 40, 16),
-                    new Rect(Screen.Width / 2 - 140, Screen.Height / 2 - 34, 60, 16));
-                Rig.Press(Keys.End);
-                rig.Frames(200);
+                Select(lines);
+                Assert.Equal(Screen.Width / 4 - 140 + 40, rig.Magnifier.X, 0);
+                Assert.Equal(Screen.Height / 4 - 50 + 16, rig.Magnifier.Y, 0);
+
+                // Focus and selection moving on and back are followed each time; an element gone
+                // before its bounds are read leaves the view where it is.
+                FocusOn(new Rect(Screen.Width / 2 - 300, Screen.Height / 2 - 200, 40, 20));
+                FocusOn(element);
+                Assert.Equal(Screen.Width / 4 + 220, rig.Magnifier.X, 0);
+                Select(new Rect(Screen.Width / 2 + 100, Screen.Height / 2 + 50, 40, 16));
+                Select(lines);
+                FocusOn(null);
                 Assert.Equal(Screen.Width / 4 - 140 + 40, rig.Magnifier.X, 0);
                 Assert.Equal(Screen.Height / 4 - 50 + 16, rig.Magnifier.Y, 0);
             }

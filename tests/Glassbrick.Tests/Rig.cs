@@ -1,5 +1,7 @@
 using System;
+using System.IO;
 using System.Linq;
+using System.Runtime.InteropServices;
 using System.Threading;
 using System.Windows.Forms;
 using Gma.UserActivityMonitor;
@@ -35,6 +37,46 @@ namespace Glassbrick.Tests
         }
 
         public void Dispose() => Disposed = true;
+    }
+
+    /// <summary>
+    /// What the native stand-ins print to standard error while an action runs.
+    /// </summary>
+    internal static class NativeCalls
+    {
+        [DllImport("libc")]
+        private static extern int open(string path, int flags);
+
+        [DllImport("libc")]
+        private static extern int dup(int fd);
+
+        [DllImport("libc")]
+        private static extern int dup2(int fd, int fd2);
+
+        [DllImport("libc")]
+        private static extern int close(int fd);
+
+        public static string Capture(Action action)
+        {
+            string path = Path.GetTempFileName();
+            int file = open(path, 1);
+            int saved = dup(2);
+            dup2(file, 2);
+            try
+            {
+                action();
+            }
+            finally
+            {
+                dup2(saved, 2);
+                close(saved);
+                close(file);
+            }
+
+            string text = File.ReadAllText(path);
+            File.Delete(path);
+            return text;
+        }
     }
 
     /// <summary>
