@@ -190,6 +190,10 @@ namespace Glassbrick
                     Flag.LineDown = true;
                     e.Handled = true;
                     return;
+                case Keys.R:
+                    Flag.LineUp = true;
+                    e.Handled = true;
+                    return;
                 case Keys.LShiftKey:
                     Flag.ShiftKey = true;
                     return;
@@ -618,6 +622,7 @@ namespace Glassbrick
                     e.Graphics.DrawLine(pen, left, focusBottom + (Line.Height * i) + 1, right,
                         focusBottom + (Line.Height * i) + 1);
                 }
+                pen.Dispose();
             }
         }
 

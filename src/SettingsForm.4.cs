@@ -833,6 +833,7 @@ namespace Glassbrick
 			this.checkBoxReadingDown.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			this.toolTip1.SetToolTip(this.checkBoxReadingDown, "按“S”向上移动。\r\n按“Shift + S”向上移动一行。\r\n平移时：\r\n按“S”停止。\r\n再次按下“S”键以换行。");
 			this.checkBoxReadingDown.UseVisualStyleBackColor = true;
+			this.checkBoxReadingDown.CheckedChanged += new System.EventHandler(this.checkBoxReadingKey_CheckedChanged);
 			//
 			// checkBoxReadingUp
 			//

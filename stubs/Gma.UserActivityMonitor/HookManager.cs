@@ -4,9 +4,11 @@
 // ($DISPLAY) through the RECORD extension (libXtst, libX11). Key presses and releases become
 // KeyDown and KeyUp with the WinForms Keys of the key (printable keys also KeyPress), buttons 1-3
 // MouseDown and MouseClick, buttons 4 and 5 MouseWheel with a Delta of +120 and -120, and motion
-// MouseMove at the pointer's position. As Windows runs low-level hooks on the installing thread,
-// events are raised on the thread that first subscribed, through its message loop. Setting Handled
-// cannot swallow an X event: RECORD only observes, so the input still reaches other windows.
+// MouseMove at the pointer's position. A pointer moved by a program (XWarpPointer, as Cursor.Position
+// does) is no input, as SetCursorPos is none for Windows' hooks: that motion is passed over. As
+// Windows runs low-level hooks on the installing thread, events are raised on the thread that first
+// subscribed, through its message loop. Setting Handled cannot swallow an X event: RECORD only
+// observes, so the input still reaches other windows.
 // Without a display there is no reader and no event is raised.
 using System;
 using System.Runtime.InteropServices;
@@ -96,7 +98,9 @@ namespace Gma.UserActivityMonitor
             private const int ButtonPressEvent = 4;
             private const int ButtonReleaseEvent = 5;
             private const int MotionNotifyEvent = 6;
+            private const int WarpPointerRequest = 41;
             private const int XRecordFromServer = 0;
+            private const int XRecordFromClient = 1;
             private const int ShiftMask = 1;
 
             private readonly IntPtr _control;
@@ -107,6 +111,8 @@ namespace Gma.UserActivityMonitor
             private readonly char[] _shiftedChars = new char[256];
             private Action<Action> _post;
             private XRecordInterceptProc _callback;
+            private int _x, _y;
+            private int? _warpX, _warpY;
 
             private XRecordReader(IntPtr control, IntPtr data, UIntPtr context)
             {
@@ -144,7 +150,10 @@ namespace Gma.UserActivityMonitor
                     }
 
                     var range = XRecordAllocRange();
-                    // Offsets 18 and 19 of XRecordRange: device_events.first and .last.
+                    // Offsets 0 and 1 of XRecordRange: core_requests.first and .last.
+                    Marshal.WriteByte(range, 0, WarpPointerRequest);
+                    Marshal.WriteByte(range, 1, WarpPointerRequest);
+                    // Offsets 18 and 19: device_events.first and .last.
                     Marshal.WriteByte(range, 18, KeyPressEvent);
                     Marshal.WriteByte(range, 19, MotionNotifyEvent);
                     var clients = new[] { new UIntPtr(3) }; // XRecordAllClients
@@ -193,10 +202,19 @@ namespace Gma.UserActivityMonitor
                     // client_swapped (ints), data (pointer), data_len.
                     int category = Marshal.ReadInt32(interceptData, 3 * IntPtr.Size);
                     IntPtr data = Marshal.ReadIntPtr(interceptData, 3 * IntPtr.Size + 8);
-                    if (category == XRecordFromServer && data != IntPtr.Zero)
+                    if (category == XRecordFromClient && data != IntPtr.Zero && Marshal.ReadByte(data, 0) == WarpPointerRequest)
                     {
-                        Dispatch(Marshal.ReadByte(data, 0) & 0x7f, Marshal.ReadByte(data, 1),
-                            Marshal.ReadInt16(data, 20), Marshal.ReadInt16(data, 22), Marshal.ReadInt16(data, 28));
+                        // Where the motion it causes will end: dst-x and dst-y on the root window,
+                        // or moved by them from the pointer's place when dst-window is None.
+                        bool relative = Marshal.ReadInt32(data, 8) == 0;
+                        _warpX = Marshal.ReadInt16(data, 20) + (relative ? _x : 0);
+                        _warpY = Marshal.ReadInt16(data, 22) + (relative ? _y : 0);
+                    }
+                    else if (category == XRecordFromServer && data != IntPtr.Zero)
+                    {
+                        _x = Marshal.ReadInt16(data, 20);
+                        _y = Marshal.ReadInt16(data, 22);
+                        Dispatch(Marshal.ReadByte(data, 0) & 0x7f, Marshal.ReadByte(data, 1), _x, _y, Marshal.ReadInt16(data, 28));
                     }
                 }
                 finally
@@ -240,7 +258,13 @@ namespace Gma.UserActivityMonitor
                         }
                         break;
                     case MotionNotifyEvent:
-                        _post(() => RaiseMouseMove(x, y));
+                        bool warped = x == _warpX && y == _warpY;
+                        _warpX = _warpY = null;
+                        if (!warped)
+                        {
+                            _post(() => RaiseMouseMove(x, y));
+                        }
+
                         break;
                 }
             }

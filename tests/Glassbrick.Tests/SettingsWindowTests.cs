@@ -67,6 +67,11 @@ namespace Glassbrick.Tests
                 Assert.False(s.KeyboardEnabled);
                 Assert.False(rig.Control<Panel>("panelKeyboard").Enabled);
 
+                // The reading key pictures stay pressed.
+                var keyPicture = rig.Control<CheckBox>("checkBoxReadingDown");
+                keyPicture.Checked = false;
+                Assert.True(keyPicture.Checked);
+
                 // With the keyboard off, hotkeys do nothing.
                 Rig.Press(Keys.LMenu, Keys.D1);
                 rig.Frames(50);
@@ -157,6 +162,12 @@ namespace Glassbrick.Tests
 
                 Rig.Press(Keys.D);
                 Assert.True(rig.PumpUntil(() => rig.Camera.ReadingOffset > 5));
+
+                // R jumps the pointer up a line.
+                Cursor.Position = new System.Drawing.Point(400, 400);
+                Rig.Down(Keys.R);
+                Assert.True(rig.PumpUntil(() => Cursor.Position.Y < 400));
+                Rig.Up(Keys.R);
 
                 Rig.Press(Keys.Escape);
                 Assert.True(rig.PumpUntil(() => !rig.Reading.Visible));
