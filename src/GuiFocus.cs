@@ -135,6 +135,7 @@ namespace Glassbrick
             {
                 if (disposing)
                 {
+                    HookManager.KeyPress -= HookManager_KeyPress;
                     if (_registrationThread != null)
                     {
                         _shutdown.Set();

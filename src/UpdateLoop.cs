@@ -92,9 +92,9 @@ namespace Glassbrick
             // returns.
             this._magnifier.Initialise();
 
-            // Every settings change marks the camera for an update; the handler stays attached to
-            // the settings object.
-            this._s.Modified += (s, e) => this._camera.NeedsUpdate = true;
+            // Every settings change marks the camera for an update while the loop runs.
+            EventHandler modified = (s, e) => this._camera.NeedsUpdate = true;
+            this._s.Modified += modified;
 
             // endTime stays at MaxValue until shutdown is signalled, then the loop runs about one
             // more second of frames.
@@ -161,6 +161,7 @@ namespace Glassbrick
                 }
             }
 
+            this._s.Modified -= modified;
             GlassbrickEventSource.Log.Message("Update loop shut down");
         }
 

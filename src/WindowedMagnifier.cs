@@ -178,6 +178,10 @@ namespace Glassbrick
                         this.Location = new Point(screen.Bounds.X, screen.Bounds.Y);
                         this.Width = screen.Bounds.Width;
                         this.Height = screen.Bounds.Height;
+                        // The magnifier child fills the form again and shows the new screen; the
+                        // flags keep its z-order and activation.
+                        NativeMethods.SetWindowPos(this._magWindow.Handle, IntPtr.Zero, 0, 0, this.Width, this.Height, 0x0004 | 0x0010);
+                        NativeMethods.MagSetWindowSource(this._magWindow.Handle, screen.Bounds);
                     }));
             }
 
