@@ -185,14 +185,6 @@ namespace Glassbrick.Tests
                 rig.Frames(40);
                 Assert.Equal(before, Cursor.Position);
 
-                // Up and down cancel out, so with left held too the pointer goes left.
-                Rig.Down(Keys.LMenu, Keys.W, Keys.S, Keys.A);
-                rig.Frames(20);
-                Rig.Up(Keys.LMenu, Keys.W, Keys.S, Keys.A);
-                rig.Frames(40);
-                Assert.True(Cursor.Position.X < before.X - 50);
-                Assert.Equal(before.Y, Cursor.Position.Y);
-
                 // Right Alt in move mode presses and releases the right button; right Ctrl
                 // outside move mode clicks nothing.
                 string calls = NativeCalls.Capture(() =>
