@@ -7,7 +7,10 @@ namespace Glassbrick
 
     public partial class SettingsForm : Form
     {
-
+        /// <summary>
+        /// Sets up the tray and restore menus, the about box, zoom amount, colour modes, colour
+        /// transition and the hotkey boxes.
+        /// </summary>
         private void InitializeComponentPart2()
         {
             // 
@@ -19,7 +22,7 @@ namespace Glassbrick
             checkBoxTrackInclude3.TextAlign = ContentAlignment.MiddleCenter;
             this.toolTip1.SetToolTip(this.checkBoxTrackInclude3, "将“边界模式”包含在循环列表中");
             checkBoxTrackInclude3.UseVisualStyleBackColor = false;
-            checkBoxTrackInclude3.CheckedChanged += this.WindowProc;
+            checkBoxTrackInclude3.CheckedChanged += this.settingControl_Changed;
             // 
             // checkBoxTrackInclude4
             // 
@@ -39,7 +42,7 @@ namespace Glassbrick
             this.checkBoxTrackInclude4.TextAlign = ContentAlignment.MiddleCenter;
             this.toolTip1.SetToolTip(this.checkBoxTrackInclude4, "将“组合键模式”包含在循环列表中");
             this.checkBoxTrackInclude4.UseVisualStyleBackColor = false;
-            this.checkBoxTrackInclude4.CheckedChanged += new System.EventHandler(this.WindowProc);
+            this.checkBoxTrackInclude4.CheckedChanged += new System.EventHandler(this.settingControl_Changed);
             // 
             // checkBoxTrackSameAsZoomSpeed
             // 
@@ -56,7 +59,7 @@ namespace Glassbrick
             this.checkBoxTrackSameAsZoomSpeed.Text = "已锁定";
             this.toolTip1.SetToolTip(this.checkBoxTrackSameAsZoomSpeed, "将“跟踪速度”锁定至“缩放速度”");
             this.checkBoxTrackSameAsZoomSpeed.UseVisualStyleBackColor = true;
-            this.checkBoxTrackSameAsZoomSpeed.CheckStateChanged += new System.EventHandler(this.WindowProc);
+            this.checkBoxTrackSameAsZoomSpeed.CheckStateChanged += new System.EventHandler(this.settingControl_Changed);
             // 
             // checkBoxTrackScreen
             // 
@@ -72,7 +75,7 @@ namespace Glassbrick
             this.checkBoxTrackScreen.Text = "跟踪屏幕";
             this.toolTip1.SetToolTip(this.checkBoxTrackScreen, "跟踪当前获得焦点的屏幕");
             this.checkBoxTrackScreen.UseVisualStyleBackColor = true;
-            this.checkBoxTrackScreen.CheckedChanged += new System.EventHandler(this.WindowProc);
+            this.checkBoxTrackScreen.CheckedChanged += new System.EventHandler(this.settingControl_Changed);
             // 
             // checkBoxTrackTyping
             // 
@@ -87,7 +90,7 @@ namespace Glassbrick
             this.checkBoxTrackTyping.Text = "跟踪打字";
             this.toolTip1.SetToolTip(this.checkBoxTrackTyping, "跟踪输入光标");
             this.checkBoxTrackTyping.UseVisualStyleBackColor = true;
-            this.checkBoxTrackTyping.CheckedChanged += new System.EventHandler(this.WindowProc);
+            this.checkBoxTrackTyping.CheckedChanged += new System.EventHandler(this.settingControl_Changed);
             // 
             // comboBoxColourAdjustType
             // 
@@ -104,7 +107,7 @@ namespace Glassbrick
             this.comboBoxColourAdjustType.Name = "comboBoxColourAdjustType";
             this.comboBoxColourAdjustType.Size = new Size(117, 24);
             this.comboBoxColourAdjustType.TabIndex = 5;
-            this.comboBoxColourAdjustType.SelectedIndexChanged += new System.EventHandler(this.WindowProc);
+            this.comboBoxColourAdjustType.SelectedIndexChanged += new System.EventHandler(this.settingControl_Changed);
             // 
             // comboBoxColourInvertType
             // 
@@ -119,7 +122,7 @@ namespace Glassbrick
             this.comboBoxColourInvertType.Name = "comboBoxColourInvertType";
             this.comboBoxColourInvertType.Size = new Size(102, 24);
             this.comboBoxColourInvertType.TabIndex = 2;
-            this.comboBoxColourInvertType.SelectedIndexChanged += new System.EventHandler(this.WindowProc);
+            this.comboBoxColourInvertType.SelectedIndexChanged += new System.EventHandler(this.settingControl_Changed);
             // 
             // comboBoxRenderType
             // 
@@ -135,7 +138,7 @@ namespace Glassbrick
             this.comboBoxRenderType.Name = "comboBoxRenderType";
             this.comboBoxRenderType.Size = new Size(149, 24);
             this.comboBoxRenderType.TabIndex = 3;
-            this.comboBoxRenderType.SelectedIndexChanged += new System.EventHandler(this.WindowProc);
+            this.comboBoxRenderType.SelectedIndexChanged += new System.EventHandler(this.settingControl_Changed);
             // 
             // contextMenuClose
             // 
@@ -540,7 +543,7 @@ namespace Glassbrick
             0,
             0,
             65536});
-            this.numericColourContrastAmount.ValueChanged += new System.EventHandler(this.WindowProc);
+            this.numericColourContrastAmount.ValueChanged += new System.EventHandler(this.settingControl_Changed);
             // 
             // labelColourContrastAmount
             // 
@@ -575,7 +578,7 @@ namespace Glassbrick
             this.trackBarColourContrast.Size = new Size(155, 24);
             this.trackBarColourContrast.TabIndex = 12;
             this.trackBarColourContrast.TickStyle = TickStyle.None;
-            this.trackBarColourContrast.Scroll += new System.EventHandler(this.WindowProc);
+            this.trackBarColourContrast.Scroll += new System.EventHandler(this.settingControl_Changed);
             // 
             // tableLayoutPanel5
             // 
@@ -641,7 +644,7 @@ namespace Glassbrick
             0,
             0,
             65536});
-            this.numericColourInvertSaturation.ValueChanged += new System.EventHandler(this.WindowProc);
+            this.numericColourInvertSaturation.ValueChanged += new System.EventHandler(this.settingControl_Changed);
             // 
             // labelColourInvertSaturation
             // 
@@ -741,7 +744,7 @@ namespace Glassbrick
             0,
             0,
             65536});
-            this.numericColourAdjustAmount.ValueChanged += new System.EventHandler(this.WindowProc);
+            this.numericColourAdjustAmount.ValueChanged += new System.EventHandler(this.settingControl_Changed);
             // 
             // labelColourAdjust
             // 
@@ -826,7 +829,7 @@ namespace Glassbrick
             0,
             0,
             65536});
-            this.numericColourTintAmount.ValueChanged += new System.EventHandler(this.WindowProc);
+            this.numericColourTintAmount.ValueChanged += new System.EventHandler(this.settingControl_Changed);
             // 
             // labelColourTintAmount
             // 
@@ -848,7 +851,7 @@ namespace Glassbrick
             this.trackBarColourTint.Size = new Size(171, 24);
             this.trackBarColourTint.TabIndex = 9;
             this.trackBarColourTint.TickStyle = TickStyle.None;
-            this.trackBarColourTint.ValueChanged += new System.EventHandler(this.WindowProc);
+            this.trackBarColourTint.ValueChanged += new System.EventHandler(this.settingControl_Changed);
             // 
             // panelColourModeToggle
             // 

@@ -9,7 +9,8 @@ namespace Glassbrick
     public partial class SettingsForm : System.Windows.Forms.Form
     {
         /// <summary>
-        /// Auto zoom-out accepts 0–90 seconds; refresh rate 15–144, stepping by 5.
+        /// Sets up auto zoom-out, mouse, cursor keys, rendering and the first track modes. Auto
+        /// zoom-out accepts 0–90 seconds; refresh rate 15–144, stepping by 5.
         /// </summary>
         private void InitializeComponentPart3()
         {
@@ -291,7 +292,7 @@ namespace Glassbrick
             this.checkBoxCursorKeysArrows.Text = "启用";
             this.toolTip1.SetToolTip(this.checkBoxCursorKeysArrows, "使用方向键移动光标");
             this.checkBoxCursorKeysArrows.UseVisualStyleBackColor = true;
-            this.checkBoxCursorKeysArrows.CheckedChanged += new System.EventHandler(this.WindowProc);
+            this.checkBoxCursorKeysArrows.CheckedChanged += new System.EventHandler(this.settingControl_Changed);
             // 
             // panelCursorKeysModifiers
             // 
@@ -679,7 +680,7 @@ namespace Glassbrick
             this.checkBoxCursorKeysWASD.Text = "启用";
             this.toolTip1.SetToolTip(this.checkBoxCursorKeysWASD, "使用 W、A、S、D 移动光标");
             this.checkBoxCursorKeysWASD.UseVisualStyleBackColor = true;
-            this.checkBoxCursorKeysWASD.CheckedChanged += new System.EventHandler(this.WindowProc);
+            this.checkBoxCursorKeysWASD.CheckedChanged += new System.EventHandler(this.settingControl_Changed);
             // 
             // label11
             // 
@@ -734,7 +735,7 @@ namespace Glassbrick
             0,
             0,
             0});
-            this.numericRefreshRate.ValueChanged += new System.EventHandler(this.WindowProc);
+            this.numericRefreshRate.ValueChanged += new System.EventHandler(this.settingControl_Changed);
             // 
             // labelRefreshRate
             // 
@@ -878,7 +879,7 @@ namespace Glassbrick
             0,
             0,
             0});
-            this.numericFrameSize.ValueChanged += new System.EventHandler(this.WindowProc);
+            this.numericFrameSize.ValueChanged += new System.EventHandler(this.settingControl_Changed);
             // 
             // labelFrameSize
             // 
@@ -970,7 +971,7 @@ namespace Glassbrick
             0,
             0,
             0});
-            this.numericBorderSize.ValueChanged += new System.EventHandler(this.WindowProc);
+            this.numericBorderSize.ValueChanged += new System.EventHandler(this.settingControl_Changed);
             // 
             // labelBorderSize
             // 
@@ -1041,7 +1042,7 @@ namespace Glassbrick
             0,
             0,
             0});
-            this.numericBorderSize2.ValueChanged += new System.EventHandler(this.WindowProc);
+            this.numericBorderSize2.ValueChanged += new System.EventHandler(this.settingControl_Changed);
             // 
             // labelBorderSize2
             // 

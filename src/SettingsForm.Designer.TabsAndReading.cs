@@ -9,7 +9,8 @@ namespace Glassbrick
 	public partial class SettingsForm : Form
 	{
 		/// <summary>
-		/// Continues form setup; the area fields and cycle checkboxes all notify WindowProc.
+		/// Sets up the last track modes, track and zoom speed, the tabs and the reading group; the area
+		/// fields and cycle checkboxes all notify settingControl_Changed.
 		/// </summary>
 		private void InitializeComponentPart4()
 		{
@@ -72,7 +73,7 @@ namespace Glassbrick
             0,
             0,
             0});
-			this.numericLocationZoom.ValueChanged += new System.EventHandler(this.WindowProc);
+			this.numericLocationZoom.ValueChanged += new System.EventHandler(this.settingControl_Changed);
 			//
 			// numericLocationY
 			//
@@ -88,7 +89,7 @@ namespace Glassbrick
             0,
             0,
             0});
-			this.numericLocationY.ValueChanged += new System.EventHandler(this.WindowProc);
+			this.numericLocationY.ValueChanged += new System.EventHandler(this.settingControl_Changed);
 			//
 			// LabelLocationY
 			//
@@ -114,7 +115,7 @@ namespace Glassbrick
             0,
             0,
             0});
-			this.numericLocationX.ValueChanged += new System.EventHandler(this.WindowProc);
+			this.numericLocationX.ValueChanged += new System.EventHandler(this.settingControl_Changed);
 			//
 			// labelLocationX
 			//
@@ -133,7 +134,7 @@ namespace Glassbrick
 			this.checkBoxLocationZoom.Size = new System.Drawing.Size(68, 24);
 			this.checkBoxLocationZoom.TabIndex = 3;
 			this.checkBoxLocationZoom.Text = "缩放:";
-			this.checkBoxLocationZoom.CheckedChanged += new System.EventHandler(this.WindowProc);
+			this.checkBoxLocationZoom.CheckedChanged += new System.EventHandler(this.settingControl_Changed);
             // 
             // radioButtonTrackMode6
             // 
@@ -184,7 +185,7 @@ namespace Glassbrick
 			this.checkBoxTrackInclude6.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			this.toolTip1.SetToolTip(this.checkBoxTrackInclude6, "将“居中模式”包含在循环列表中");
 			this.checkBoxTrackInclude6.UseVisualStyleBackColor = false;
-			this.checkBoxTrackInclude6.CheckedChanged += new System.EventHandler(this.WindowProc);
+			this.checkBoxTrackInclude6.CheckedChanged += new System.EventHandler(this.settingControl_Changed);
 			//
 			// checkBoxTrackInclude5
 			//
@@ -203,7 +204,7 @@ namespace Glassbrick
 			this.checkBoxTrackInclude5.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			this.toolTip1.SetToolTip(this.checkBoxTrackInclude5, "将“居中模式”包含在循环列表中");
 			this.checkBoxTrackInclude5.UseVisualStyleBackColor = false;
-			this.checkBoxTrackInclude5.CheckedChanged += new System.EventHandler(this.WindowProc);
+			this.checkBoxTrackInclude5.CheckedChanged += new System.EventHandler(this.settingControl_Changed);
 			//
 			// textBoxTrackModeToggleKey
 			//

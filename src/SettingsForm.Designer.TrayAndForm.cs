@@ -3,7 +3,8 @@ namespace Glassbrick
 	partial class SettingsForm
 	{
         /// <summary>
-        /// Layout and EndInit calls must stay last, after every property is set.
+        /// Sets up the reading labels and hotkey box, the tray icon and the form itself. Layout and
+        /// EndInit calls must stay last, after every property is set.
         /// </summary>
         private void InitializeComponentPart5()
         {

@@ -381,7 +381,7 @@ namespace Glassbrick
             checkBoxAddFrame.Text = "边框边缘";
             toolTip1.SetToolTip(checkBoxAddFrame, "在屏幕边缘添加边框");
             checkBoxAddFrame.UseVisualStyleBackColor = true;
-            checkBoxAddFrame.CheckedChanged += new System.EventHandler(WindowProc);
+            checkBoxAddFrame.CheckedChanged += new System.EventHandler(settingControl_Changed);
             // 
             // checkBoxAmountInclude0
             // 
@@ -401,7 +401,7 @@ namespace Glassbrick
             checkBoxAmountInclude0.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             toolTip1.SetToolTip(checkBoxAmountInclude0, "在循环列表中包含“微量”");
             checkBoxAmountInclude0.UseVisualStyleBackColor = true;
-            checkBoxAmountInclude0.CheckedChanged += new System.EventHandler(WindowProc);
+            checkBoxAmountInclude0.CheckedChanged += new System.EventHandler(settingControl_Changed);
             // 
             // checkBoxAmountInclude1
             // 
@@ -419,7 +419,7 @@ namespace Glassbrick
             checkBoxAmountInclude1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             toolTip1.SetToolTip(checkBoxAmountInclude1, "在循环列表中包含“小”数量");
             checkBoxAmountInclude1.UseVisualStyleBackColor = true;
-            checkBoxAmountInclude1.CheckedChanged += new System.EventHandler(WindowProc);
+            checkBoxAmountInclude1.CheckedChanged += new System.EventHandler(settingControl_Changed);
             // 
             // checkBoxAmountInclude2
             // 
@@ -439,7 +439,7 @@ namespace Glassbrick
             checkBoxAmountInclude2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             toolTip1.SetToolTip(checkBoxAmountInclude2, "在周期列表中包含“中等”数量");
             checkBoxAmountInclude2.UseVisualStyleBackColor = true;
-            checkBoxAmountInclude2.CheckedChanged += new System.EventHandler(WindowProc);
+            checkBoxAmountInclude2.CheckedChanged += new System.EventHandler(settingControl_Changed);
             // 
             // checkBoxAmountInclude3
             // 
@@ -457,7 +457,7 @@ namespace Glassbrick
             checkBoxAmountInclude3.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             toolTip1.SetToolTip(checkBoxAmountInclude3, "在循环列表中包含“大”数量");
             checkBoxAmountInclude3.UseVisualStyleBackColor = true;
-            checkBoxAmountInclude3.CheckedChanged += new System.EventHandler(WindowProc);
+            checkBoxAmountInclude3.CheckedChanged += new System.EventHandler(settingControl_Changed);
             // 
             // checkBoxAmountInclude4
             // 
@@ -477,7 +477,7 @@ namespace Glassbrick
             checkBoxAmountInclude4.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             toolTip1.SetToolTip(checkBoxAmountInclude4, "将“巨大”数量包含在循环列表中");
             checkBoxAmountInclude4.UseVisualStyleBackColor = true;
-            checkBoxAmountInclude4.CheckedChanged += new System.EventHandler(WindowProc);
+            checkBoxAmountInclude4.CheckedChanged += new System.EventHandler(settingControl_Changed);
             // 
             // checkBoxAutoZoomOut
             // 
@@ -493,7 +493,7 @@ namespace Glassbrick
             checkBoxAutoZoomOut.Text = "之后关闭“缩放”功能";
             toolTip1.SetToolTip(checkBoxAutoZoomOut, "空闲达到指定秒数时");
             checkBoxAutoZoomOut.UseVisualStyleBackColor = true;
-            checkBoxAutoZoomOut.CheckedChanged += new System.EventHandler(WindowProc);
+            checkBoxAutoZoomOut.CheckedChanged += new System.EventHandler(settingControl_Changed);
             // 
             // checkBoxClampEdge
             // 
@@ -510,7 +510,7 @@ namespace Glassbrick
             checkBoxClampEdge.Text = "夹紧边缘";
             toolTip1.SetToolTip(checkBoxClampEdge, "将缩放视图的边缘限制在屏幕空间内");
             checkBoxClampEdge.UseVisualStyleBackColor = false;
-            checkBoxClampEdge.CheckedChanged += new System.EventHandler(WindowProc);
+            checkBoxClampEdge.CheckedChanged += new System.EventHandler(settingControl_Changed);
             // 
             // checkBoxColourAdjustSimulate
             // 
@@ -523,7 +523,7 @@ namespace Glassbrick
             checkBoxColourAdjustSimulate.TabIndex = 7;
             checkBoxColourAdjustSimulate.Text = "模拟";
             checkBoxColourAdjustSimulate.UseVisualStyleBackColor = true;
-            checkBoxColourAdjustSimulate.CheckedChanged += new System.EventHandler(WindowProc);
+            checkBoxColourAdjustSimulate.CheckedChanged += new System.EventHandler(settingControl_Changed);
             // 
             // checkBoxColourContrastInvert
             // 
@@ -536,7 +536,7 @@ namespace Glassbrick
             checkBoxColourContrastInvert.TabIndex = 14;
             checkBoxColourContrastInvert.Text = "反相";
             checkBoxColourContrastInvert.UseVisualStyleBackColor = true;
-            checkBoxColourContrastInvert.CheckedChanged += new System.EventHandler(WindowProc);
+            checkBoxColourContrastInvert.CheckedChanged += new System.EventHandler(settingControl_Changed);
             // 
             // checkBoxColourInclude1
             // 
@@ -557,7 +557,7 @@ namespace Glassbrick
             checkBoxColourInclude1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             toolTip1.SetToolTip(checkBoxColourInclude1, "将“默认模式”包含在循环列表中");
             checkBoxColourInclude1.UseVisualStyleBackColor = false;
-            checkBoxColourInclude1.CheckedChanged += new System.EventHandler(WindowProc);
+            checkBoxColourInclude1.CheckedChanged += new System.EventHandler(settingControl_Changed);
             // 
             // checkBoxColourInclude2
             // 
@@ -578,7 +578,7 @@ namespace Glassbrick
             checkBoxColourInclude2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             toolTip1.SetToolTip(checkBoxColourInclude2, "将“反相模式”包含在循环列表中");
             checkBoxColourInclude2.UseVisualStyleBackColor = false;
-            checkBoxColourInclude2.CheckedChanged += new System.EventHandler(WindowProc);
+            checkBoxColourInclude2.CheckedChanged += new System.EventHandler(settingControl_Changed);
             // 
             // checkBoxColourInclude3
             // 
@@ -597,7 +597,7 @@ namespace Glassbrick
             checkBoxColourInclude3.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             toolTip1.SetToolTip(checkBoxColourInclude3, "将“饱和度模式”包含在循环列表中");
             checkBoxColourInclude3.UseVisualStyleBackColor = false;
-            checkBoxColourInclude3.CheckedChanged += new System.EventHandler(WindowProc);
+            checkBoxColourInclude3.CheckedChanged += new System.EventHandler(settingControl_Changed);
             // 
             // checkBoxColourInclude4
             // 
@@ -616,7 +616,7 @@ namespace Glassbrick
             checkBoxColourInclude4.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             toolTip1.SetToolTip(checkBoxColourInclude4, "将“色相模式”加入循环列表");
             checkBoxColourInclude4.UseVisualStyleBackColor = false;
-            checkBoxColourInclude4.CheckedChanged += new System.EventHandler(WindowProc);
+            checkBoxColourInclude4.CheckedChanged += new System.EventHandler(settingControl_Changed);
             // 
             // checkBoxColourInclude5
             // 
@@ -635,7 +635,7 @@ namespace Glassbrick
             checkBoxColourInclude5.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             toolTip1.SetToolTip(checkBoxColourInclude5, "将“对比度模式”加入循环列表");
             checkBoxColourInclude5.UseVisualStyleBackColor = false;
-            checkBoxColourInclude5.CheckedChanged += new System.EventHandler(WindowProc);
+            checkBoxColourInclude5.CheckedChanged += new System.EventHandler(settingControl_Changed);
             // 
             // checkBoxColourSameAsZoomSpeed
             // 
@@ -651,7 +651,7 @@ namespace Glassbrick
             checkBoxColourSameAsZoomSpeed.Text = "已锁定";
             toolTip1.SetToolTip(checkBoxColourSameAsZoomSpeed, "将“颜色过渡”锁定至“缩放速度”");
             checkBoxColourSameAsZoomSpeed.UseVisualStyleBackColor = true;
-            checkBoxColourSameAsZoomSpeed.CheckStateChanged += new System.EventHandler(WindowProc);
+            checkBoxColourSameAsZoomSpeed.CheckStateChanged += new System.EventHandler(settingControl_Changed);
             // 
             // checkBoxKeyboardEnabled
             // 
@@ -667,7 +667,7 @@ namespace Glassbrick
             checkBoxKeyboardEnabled.Text = "启用";
             toolTip1.SetToolTip(checkBoxKeyboardEnabled, "启用键盘快捷键");
             checkBoxKeyboardEnabled.UseVisualStyleBackColor = true;
-            checkBoxKeyboardEnabled.CheckedChanged += new System.EventHandler(WindowProc);
+            checkBoxKeyboardEnabled.CheckedChanged += new System.EventHandler(settingControl_Changed);
             // 
             // checkBoxMouseAccelerate
             // 
@@ -682,7 +682,7 @@ namespace Glassbrick
             checkBoxMouseAccelerate.Text = "加速";
             toolTip1.SetToolTip(checkBoxMouseAccelerate, "加快缩放速度");
             checkBoxMouseAccelerate.UseVisualStyleBackColor = true;
-            checkBoxMouseAccelerate.CheckedChanged += new System.EventHandler(WindowProc);
+            checkBoxMouseAccelerate.CheckedChanged += new System.EventHandler(settingControl_Changed);
             // 
             // checkBoxMouseAltKey
             // 
@@ -699,7 +699,7 @@ namespace Glassbrick
             checkBoxMouseAltKey.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             toolTip1.SetToolTip(checkBoxMouseAltKey, "包含 Alt 键'");
             checkBoxMouseAltKey.UseVisualStyleBackColor = true;
-            checkBoxMouseAltKey.CheckedChanged += new System.EventHandler(WindowProc);
+            checkBoxMouseAltKey.CheckedChanged += new System.EventHandler(settingControl_Changed);
             // 
             // checkBoxMouseCtrlKey
             // 
@@ -718,7 +718,7 @@ namespace Glassbrick
             checkBoxMouseCtrlKey.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             toolTip1.SetToolTip(checkBoxMouseCtrlKey, "包含“控制键”");
             checkBoxMouseCtrlKey.UseVisualStyleBackColor = true;
-            checkBoxMouseCtrlKey.CheckedChanged += new System.EventHandler(WindowProc);
+            checkBoxMouseCtrlKey.CheckedChanged += new System.EventHandler(settingControl_Changed);
             // 
             // checkBoxMouseFlip
             // 
@@ -734,7 +734,7 @@ namespace Glassbrick
             toolTip1.SetToolTip(checkBoxMouseFlip, "使用鼠标滚轮反转缩放方向");
             checkBoxMouseFlip.UseVisualStyleBackColor = true;
             checkBoxMouseFlip.Visible = false;
-            checkBoxMouseFlip.CheckedChanged += new System.EventHandler(WindowProc);
+            checkBoxMouseFlip.CheckedChanged += new System.EventHandler(settingControl_Changed);
             // 
             // checkBoxMouseShiftKey
             // 
@@ -751,7 +751,7 @@ namespace Glassbrick
             checkBoxMouseShiftKey.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             toolTip1.SetToolTip(checkBoxMouseShiftKey, "包括“Shift 键”");
             checkBoxMouseShiftKey.UseVisualStyleBackColor = true;
-            checkBoxMouseShiftKey.CheckedChanged += new System.EventHandler(WindowProc);
+            checkBoxMouseShiftKey.CheckedChanged += new System.EventHandler(settingControl_Changed);
             // 
             // checkBoxMouseWinKey
             // 
@@ -768,7 +768,7 @@ namespace Glassbrick
             checkBoxMouseWinKey.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             toolTip1.SetToolTip(checkBoxMouseWinKey, "包含“Windows 键”");
             checkBoxMouseWinKey.UseVisualStyleBackColor = true;
-            checkBoxMouseWinKey.CheckedChanged += new System.EventHandler(WindowProc);
+            checkBoxMouseWinKey.CheckedChanged += new System.EventHandler(settingControl_Changed);
             // 
             // checkBoxPartyMode
             // 
@@ -781,7 +781,7 @@ namespace Glassbrick
             checkBoxPartyMode.TabIndex = 11;
             checkBoxPartyMode.Text = "随机";
             checkBoxPartyMode.UseVisualStyleBackColor = true;
-            checkBoxPartyMode.CheckedChanged += new System.EventHandler(WindowProc);
+            checkBoxPartyMode.CheckedChanged += new System.EventHandler(settingControl_Changed);
             // 
             // checkBoxProVersion
             // 
@@ -793,7 +793,7 @@ namespace Glassbrick
             checkBoxProVersion.Text = "高级模式";
             toolTip1.SetToolTip(checkBoxProVersion, "启用高级设置");
             checkBoxProVersion.UseVisualStyleBackColor = true;
-            checkBoxProVersion.CheckedChanged += new System.EventHandler(WindowProc);
+            checkBoxProVersion.CheckedChanged += new System.EventHandler(settingControl_Changed);
             // 
             // checkBoxPushEdge
             // 
@@ -810,7 +810,7 @@ namespace Glassbrick
             checkBoxPushEdge.Text = "边缘推送";
             toolTip1.SetToolTip(checkBoxPushEdge, "当焦点到达边缘时，推动缩放视图的边缘。");
             checkBoxPushEdge.UseVisualStyleBackColor = false;
-            checkBoxPushEdge.CheckedChanged += new System.EventHandler(WindowProc);
+            checkBoxPushEdge.CheckedChanged += new System.EventHandler(settingControl_Changed);
             // 
             // checkBoxSpeedInclude0
             // 
@@ -830,7 +830,7 @@ namespace Glassbrick
             checkBoxSpeedInclude0.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             toolTip1.SetToolTip(checkBoxSpeedInclude0, "在循环列表中包含“最慢”速度");
             checkBoxSpeedInclude0.UseVisualStyleBackColor = true;
-            checkBoxSpeedInclude0.CheckedChanged += new System.EventHandler(WindowProc);
+            checkBoxSpeedInclude0.CheckedChanged += new System.EventHandler(settingControl_Changed);
             // 
             // checkBoxSpeedInclude1
             // 
@@ -848,7 +848,7 @@ namespace Glassbrick
             checkBoxSpeedInclude1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             toolTip1.SetToolTip(checkBoxSpeedInclude1, "在循环列表中包含“慢速”");
             checkBoxSpeedInclude1.UseVisualStyleBackColor = true;
-            checkBoxSpeedInclude1.CheckedChanged += new System.EventHandler(WindowProc);
+            checkBoxSpeedInclude1.CheckedChanged += new System.EventHandler(settingControl_Changed);
             // 
             // checkBoxSpeedInclude2
             // 
@@ -868,7 +868,7 @@ namespace Glassbrick
             checkBoxSpeedInclude2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             toolTip1.SetToolTip(checkBoxSpeedInclude2, "在循环列表中包含“中速”");
             checkBoxSpeedInclude2.UseVisualStyleBackColor = true;
-            checkBoxSpeedInclude2.CheckedChanged += new System.EventHandler(WindowProc);
+            checkBoxSpeedInclude2.CheckedChanged += new System.EventHandler(settingControl_Changed);
             // 
             // checkBoxSpeedInclude3
             // 
@@ -886,7 +886,7 @@ namespace Glassbrick
             checkBoxSpeedInclude3.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             toolTip1.SetToolTip(checkBoxSpeedInclude3, "将“快速”档位加入循环列表");
             checkBoxSpeedInclude3.UseVisualStyleBackColor = true;
-            checkBoxSpeedInclude3.CheckedChanged += new System.EventHandler(WindowProc);
+            checkBoxSpeedInclude3.CheckedChanged += new System.EventHandler(settingControl_Changed);
             // 
             // checkBoxSpeedInclude4
             // 
@@ -906,7 +906,7 @@ namespace Glassbrick
             checkBoxSpeedInclude4.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             toolTip1.SetToolTip(checkBoxSpeedInclude4, "将“瞬间”速度包含在循环列表中。");
             checkBoxSpeedInclude4.UseVisualStyleBackColor = true;
-            checkBoxSpeedInclude4.CheckedChanged += new System.EventHandler(WindowProc);
+            checkBoxSpeedInclude4.CheckedChanged += new System.EventHandler(settingControl_Changed);
             // 
             // checkBoxTrackFocus
             // 
@@ -921,7 +921,7 @@ namespace Glassbrick
             checkBoxTrackFocus.Text = "跟踪焦点";
             toolTip1.SetToolTip(checkBoxTrackFocus, "跟踪焦点 UI 元素");
             checkBoxTrackFocus.UseVisualStyleBackColor = true;
-            checkBoxTrackFocus.CheckedChanged += new System.EventHandler(WindowProc);
+            checkBoxTrackFocus.CheckedChanged += new System.EventHandler(settingControl_Changed);
             // 
             // checkBoxTrackInclude1
             // 
@@ -942,7 +942,7 @@ namespace Glassbrick
             checkBoxTrackInclude1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             toolTip1.SetToolTip(checkBoxTrackInclude1, "将“居中模式”包含在循环列表中");
             checkBoxTrackInclude1.UseVisualStyleBackColor = false;
-            checkBoxTrackInclude1.CheckedChanged += new System.EventHandler(WindowProc);
+            checkBoxTrackInclude1.CheckedChanged += new System.EventHandler(settingControl_Changed);
             // 
             // checkBoxTrackInclude2
             // 
@@ -961,7 +961,7 @@ namespace Glassbrick
             checkBoxTrackInclude2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             toolTip1.SetToolTip(checkBoxTrackInclude2, "将“一致模式”包含在循环列表中");
             checkBoxTrackInclude2.UseVisualStyleBackColor = false;
-            checkBoxTrackInclude2.CheckedChanged += new System.EventHandler(WindowProc);
+            checkBoxTrackInclude2.CheckedChanged += new System.EventHandler(settingControl_Changed);
             // 
             // checkBoxTrackInclude3
             // 

@@ -35,7 +35,7 @@ namespace Glassbrick
         /// settings being edited. The designer's initial values arrive before the maps exist and
         /// are left to LoadSettings.
         /// </summary>
-        private void WindowProc(object sender, EventArgs e)
+        private void settingControl_Changed(object sender, EventArgs e)
         {
             if (_comboActions == null)
             {
