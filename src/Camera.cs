@@ -396,7 +396,7 @@ namespace Glassbrick
             public static void Reset()
             {
                 isKeyDown =
-                isControlDown =
+                isAltDown =
                 HasKeyPressed =
                 HasCursorChanged =
                 HasCursorClicked =
@@ -408,7 +408,7 @@ namespace Glassbrick
             public static bool HasCursorClicked = false;
             public static bool HasCursorChanged = true;
             public static bool HasKeyPressed = false;
-            public static bool isControlDown = false;
+            public static bool isAltDown = false;
             public static bool isKeyDown = false;
             public static Keys KeyCodePrevious = Keys.None;
         }
@@ -641,9 +641,8 @@ namespace Glassbrick
         {
             MoveCursorKeyDown(e);
             Flags.isKeyDown = true;
-            // isControlDown is set by Alt (LMenu), not by the Control key. FocusStep reads it when
-            // handing over from keyboard to mouse.
-            if (e.KeyCode == Keys.LMenu || e.KeyCode == Keys.Alt) Flags.isControlDown = true;
+            // FocusStep reads isAltDown when handing over from keyboard to mouse.
+            if (e.KeyCode == Keys.LMenu || e.KeyCode == Keys.Alt) Flags.isAltDown = true;
             // Auto-repeat of the same key does not count as a new press.
             if (e.KeyCode != Flags.KeyCodePrevious)
             {
@@ -1182,7 +1181,7 @@ namespace Glassbrick
                         Focus.Mode = Focus.Modes.Mouse;
                         // Holding Alt while the mouse takes over again moves the cursor to the
                         // keyboard focus point, so the view does not jump away.
-                        if (Flags.isControlDown)
+                        if (Flags.isAltDown)
                         {
                             Cursor.Position = Focus.Position;
                             Focus.Cursor = Focus.Position;
@@ -1902,13 +1901,13 @@ namespace Glassbrick
         {
             if (ReadingOffset == 0) return;
 
-            var sreen = Region.Current.Bounds;
+            var screen = Region.Current.Bounds;
 
             // The reading offset is limited so the moved view stays within the current screen, or
             // within one view width past it when ClampEdge is off. It then shifts the view
             // horizontally after clamping.
-            double left = sreen.X - _view.X - (_view.Width * Math.Sign(sreen.X));
-            double right = sreen.Right - _view.Right - (_view.Width * Math.Sign(sreen.X));
+            double left = screen.X - _view.X - (_view.Width * Math.Sign(screen.X));
+            double right = screen.Right - _view.Right - (_view.Width * Math.Sign(screen.X));
 
             if (!_s.Settings.ClampEdge)
             {

@@ -92,7 +92,7 @@ namespace Glassbrick
         private System.Windows.Forms.RadioButton radioButtonColourMode4;
         private System.Windows.Forms.RadioButton radioButtonColourMode2;
         private System.Windows.Forms.Panel panelColourMode3;
-        private System.Windows.Forms.Label lebelColourAdjustType;
+        private System.Windows.Forms.Label labelColourAdjustType;
         private System.Windows.Forms.NumericUpDown numericColourAdjustAmount;
         private System.Windows.Forms.Label labelColourAdjust;
         private System.Windows.Forms.RadioButton radioButtonColourMode5;
@@ -188,7 +188,7 @@ namespace Glassbrick
         private System.Windows.Forms.Panel panelTrackMode5;
         private System.Windows.Forms.NumericUpDown numericLocationZoom;
         private System.Windows.Forms.NumericUpDown numericLocationY;
-        private System.Windows.Forms.Label LabelLocationY;
+        private System.Windows.Forms.Label labelLocationY;
         private System.Windows.Forms.NumericUpDown numericLocationX;
         private System.Windows.Forms.Label labelLocationX;
         private System.Windows.Forms.CheckBox checkBoxLocationZoom;

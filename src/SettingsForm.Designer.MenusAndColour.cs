@@ -693,7 +693,7 @@ namespace Glassbrick
             // 
             this.panelColourMode3.BackColor = SystemColors.Menu;
             this.panelColourMode3.Controls.Add(this.comboBoxColourAdjustType);
-            this.panelColourMode3.Controls.Add(this.lebelColourAdjustType);
+            this.panelColourMode3.Controls.Add(this.labelColourAdjustType);
             this.panelColourMode3.Controls.Add(this.numericColourAdjustAmount);
             this.panelColourMode3.Controls.Add(this.checkBoxColourAdjustSimulate);
             this.panelColourMode3.Controls.Add(this.labelColourAdjust);
@@ -706,14 +706,14 @@ namespace Glassbrick
             this.panelColourMode3.Size = new Size(361, 28);
             this.panelColourMode3.TabIndex = 6;
             // 
-            // lebelColourAdjustType
+            // labelColourAdjustType
             // 
-            this.lebelColourAdjustType.AutoSize = true;
-            this.lebelColourAdjustType.Location = new Point(-3, 6);
-            this.lebelColourAdjustType.Name = "lebelColourAdjustType";
-            this.lebelColourAdjustType.Size = new Size(43, 16);
-            this.lebelColourAdjustType.TabIndex = 5;
-            this.lebelColourAdjustType.Text = "类型:";
+            this.labelColourAdjustType.AutoSize = true;
+            this.labelColourAdjustType.Location = new Point(-3, 6);
+            this.labelColourAdjustType.Name = "labelColourAdjustType";
+            this.labelColourAdjustType.Size = new Size(43, 16);
+            this.labelColourAdjustType.TabIndex = 5;
+            this.labelColourAdjustType.Text = "类型:";
             // 
             // numericColourAdjustAmount
             // 

@@ -43,7 +43,7 @@ namespace Glassbrick
 			this.panelTrackMode5.BackColor = System.Drawing.SystemColors.Menu;
 			this.panelTrackMode5.Controls.Add(this.numericLocationZoom);
 			this.panelTrackMode5.Controls.Add(this.numericLocationY);
-			this.panelTrackMode5.Controls.Add(this.LabelLocationY);
+			this.panelTrackMode5.Controls.Add(this.labelLocationY);
 			this.panelTrackMode5.Controls.Add(this.numericLocationX);
 			this.panelTrackMode5.Controls.Add(this.labelLocationX);
 			this.panelTrackMode5.Controls.Add(this.checkBoxLocationZoom);
@@ -91,15 +91,15 @@ namespace Glassbrick
             0});
 			this.numericLocationY.ValueChanged += new System.EventHandler(this.settingControl_Changed);
 			//
-			// LabelLocationY
+			// labelLocationY
 			//
-			this.LabelLocationY.Location = new System.Drawing.Point(66, 0);
-			this.LabelLocationY.Margin = new System.Windows.Forms.Padding(0);
-			this.LabelLocationY.Name = "LabelLocationY";
-			this.LabelLocationY.Size = new System.Drawing.Size(25, 28);
-			this.LabelLocationY.TabIndex = 11;
-			this.LabelLocationY.Text = "Y:";
-			this.LabelLocationY.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+			this.labelLocationY.Location = new System.Drawing.Point(66, 0);
+			this.labelLocationY.Margin = new System.Windows.Forms.Padding(0);
+			this.labelLocationY.Name = "labelLocationY";
+			this.labelLocationY.Size = new System.Drawing.Size(25, 28);
+			this.labelLocationY.TabIndex = 11;
+			this.labelLocationY.Text = "Y:";
+			this.labelLocationY.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			//
 			// numericLocationX
 			//

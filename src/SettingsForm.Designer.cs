@@ -100,7 +100,7 @@ namespace Glassbrick
             radioButtonColourMode4 = new System.Windows.Forms.RadioButton();
             radioButtonColourMode2 = new System.Windows.Forms.RadioButton();
             panelColourMode3 = new System.Windows.Forms.Panel();
-            lebelColourAdjustType = new System.Windows.Forms.Label();
+            labelColourAdjustType = new System.Windows.Forms.Label();
             numericColourAdjustAmount = new System.Windows.Forms.NumericUpDown();
             labelColourAdjust = new System.Windows.Forms.Label();
             radioButtonColourMode5 = new System.Windows.Forms.RadioButton();
@@ -196,7 +196,7 @@ namespace Glassbrick
             panelTrackMode5 = new System.Windows.Forms.Panel();
             numericLocationZoom = new System.Windows.Forms.NumericUpDown();
             numericLocationY = new System.Windows.Forms.NumericUpDown();
-            LabelLocationY = new System.Windows.Forms.Label();
+            labelLocationY = new System.Windows.Forms.Label();
             numericLocationX = new System.Windows.Forms.NumericUpDown();
             labelLocationX = new System.Windows.Forms.Label();
             checkBoxLocationZoom = new System.Windows.Forms.CheckBox();

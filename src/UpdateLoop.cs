@@ -77,11 +77,12 @@ namespace Glassbrick
 
         private void RunLoop()
         {
-            // run magnifier update loop in this thread, at refreshRate FPS
-            double refreshRate = (int)(1000D / this._s.Settings.RefreshRate);
+            // run magnifier update loop in this thread, at RefreshRate FPS; frameTime is one frame in
+            // milliseconds
+            double frameTime = (int)(1000D / this._s.Settings.RefreshRate);
             // The first wait uses the whole frame period; later waits are recomputed after each
             // frame.
-            int threadSleepTime = (int)refreshRate;
+            int threadSleepTime = (int)frameTime;
             DateTime currTime = DateTime.UtcNow;
             DateTime endTime = DateTime.MaxValue;
             bool bShutdown = false;
@@ -146,13 +147,13 @@ namespace Glassbrick
                     }
 
                     // Calculate a new thread sleep time based on the new settings
-                    refreshRate = (int)(1000D / this._s.Settings.RefreshRate);
+                    frameTime = (int)(1000D / this._s.Settings.RefreshRate);
                     DateTime newCurrTime = DateTime.UtcNow;
 
                     TimeSpan update = newCurrTime - currTime;
 
                     // compensate for the time spent outside of sleeping during the last iteration
-                    threadSleepTime = (int)Math.Max(refreshRate - update.TotalMilliseconds + threadSleepTime, 1);
+                    threadSleepTime = (int)Math.Max(frameTime - update.TotalMilliseconds + threadSleepTime, 1);
 
                     // Update dt, which is used to smooth updates
                     dt = (1.0 * update.Milliseconds) / 16.666666666666668;
