@@ -3,23 +3,11 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
 using System.Windows;
+using System.Windows.Automation;
 
 using Gma.UserActivityMonitor;
 
 using Glassbrick.Annotations;
-
-using AutoEvent = System.Windows.Automation.Automation;
-using AutoFocusEvent = System.Windows.Automation.AutomationFocusChangedEventArgs;
-using AutoFocusEventHandler = System.Windows.Automation.AutomationFocusChangedEventHandler;
-using AutoEventArgs = System.Windows.Automation.AutomationEventArgs;
-using AutoEventHandler = System.Windows.Automation.AutomationEventHandler;
-using AutoElement = System.Windows.Automation.AutomationElement;
-using AutoProps = System.Windows.Automation.AutomationElement;
-using AutoText = System.Windows.Automation.TextPattern;
-using AutoTree = System.Windows.Automation.TreeScope;
-using AutoEvents = System.Windows.Automation.TextPattern;
-using AutoPattern = System.Windows.Automation.TextPattern;
-using TextPatternRange = System.Windows.Automation.Text.TextPatternRange;
 
 namespace Glassbrick
 {
@@ -97,10 +85,10 @@ namespace Glassbrick
             }
             using (new GlassbrickEventSource.ScopeTrace("Registering focus handlers", GlassbrickEventSource.ScopeTrace.Category.Info, 0))
             {
-                AutoEvent.AddAutomationFocusChangedEventHandler(OnFocusChange);
-                AutoEvent.AddAutomationEventHandler(
-                    AutoText.TextSelectionChangedEvent,
-                    AutoElement.RootElement, AutoTree.Subtree, OnSelectionChanged);
+                Automation.AddAutomationFocusChangedEventHandler(OnFocusChange);
+                Automation.AddAutomationEventHandler(
+                    TextPattern.TextSelectionChangedEvent,
+                    AutomationElement.RootElement, TreeScope.Subtree, OnSelectionChanged);
             }
 
             // Blocks until Shutdown or Dispose signals; removal errors during teardown are
@@ -110,8 +98,8 @@ namespace Glassbrick
             {
                 try
                 {
-                    AutoEvent.RemoveAutomationFocusChangedEventHandler(OnFocusChange);
-                    AutoEvent.RemoveAutomationEventHandler(AutoText.TextSelectionChangedEvent, AutoElement.RootElement, OnSelectionChanged);
+                    Automation.RemoveAutomationFocusChangedEventHandler(OnFocusChange);
+                    Automation.RemoveAutomationEventHandler(TextPattern.TextSelectionChangedEvent, AutomationElement.RootElement, OnSelectionChanged);
                 }
                 catch
                 {
@@ -171,20 +159,20 @@ namespace Glassbrick
         /// Raised on a UI Automation thread; it gives up silently when the source has no bounds, no
         /// text pattern or no selection.
         /// </summary>
-        private void OnSelectionChanged(object sender, AutoEventArgs e)
+        private void OnSelectionChanged(object sender, AutomationEventArgs e)
         {
-            var source = sender as AutoElement;
+            var source = sender as AutomationElement;
             if (source == null)
             {
                 return;
             }
-            var rect = (Rect)source.GetCurrentPropertyValue(AutoProps.BoundingRectangleProperty);
+            var rect = (Rect)source.GetCurrentPropertyValue(AutomationElement.BoundingRectangleProperty);
             if (rect.IsEmpty)
             {
                 return;
             }
 
-            var textPattern = source.GetCurrentPattern(AutoPattern.Pattern) as AutoText;
+            var textPattern = source.GetCurrentPattern(TextPattern.Pattern) as TextPattern;
             if (textPattern == null)
             {
                 return;
@@ -210,7 +198,7 @@ namespace Glassbrick
             }
         }
 
-        private void OnFocusChange(object sender, AutoFocusEvent e)
+        private void OnFocusChange(object sender, AutomationFocusChangedEventArgs e)
         {
         }
         #endregion
