@@ -1376,8 +1376,8 @@ namespace Glassbrick
                 const float speed = 1f / 16;
 
                 // The region rectangle eases towards the new screen's bounds with a spring: 1/16
-                // of the gap is added to velocity, then velocity is damped by 0.39 each frame. It
-                // snaps once the rounded value matches.
+                // of the gap is added to velocity, then velocity is damped by Track.Friction each
+                // frame. It snaps once the rounded value matches.
                 if (Region.Rectangle.X != Region.Current.Bounds.X)
                 {
                     if (Frame.X)
@@ -1391,7 +1391,7 @@ namespace Glassbrick
                         {
                             float pos = Region.Current.Bounds.X - (float)Region.Rectangle.X;
                             Region.PositionVelocity.X += pos * speed;
-                            Region.PositionVelocity.X *= (0.39f);
+                            Region.PositionVelocity.X *= Track.Friction;
                             Region.Rectangle.X += Region.PositionVelocity.X * (float)dt;
                             if (Math.Round(Region.Rectangle.X) == Region.Current.Bounds.X)
                                 Region.Rectangle.X = Region.Current.Bounds.X;
@@ -1417,7 +1417,7 @@ namespace Glassbrick
                         {
                             float pos = Region.Current.Bounds.Y - (float)Region.Rectangle.Y;
                             Region.PositionVelocity.Y += pos * speed;
-                            Region.PositionVelocity.Y *= (0.39f);
+                            Region.PositionVelocity.Y *= Track.Friction;
                             Region.Rectangle.Y += Region.PositionVelocity.Y * dt;
                             if (Math.Round(Region.Rectangle.Y) == Region.Current.Bounds.Y)
                                 Region.Rectangle.Y = Region.Current.Bounds.Y;
@@ -1437,7 +1437,7 @@ namespace Glassbrick
                     {
                         float size = Region.Current.Bounds.Width - (float)Region.Rectangle.Width;
                         Region.SizeVelocity.X += size * speed;
-                        Region.SizeVelocity.X *= (0.39f);
+                        Region.SizeVelocity.X *= Track.Friction;
                         Region.Rectangle.Width += Region.SizeVelocity.X * (float)dt;
                         if (Math.Round(Region.Rectangle.Width) == Region.Current.Bounds.Width)
                             Region.Rectangle.Width = Region.Current.Bounds.Width;
@@ -1454,7 +1454,7 @@ namespace Glassbrick
                     {
                         float size = Region.Current.Bounds.Height - (float)Region.Rectangle.Height;
                         Region.SizeVelocity.Y += size * speed;
-                        Region.SizeVelocity.Y *= (0.39f);
+                        Region.SizeVelocity.Y *= Track.Friction;
                         Region.Rectangle.Height += Region.SizeVelocity.Y * (float)dt;
                         if (Math.Round(Region.Rectangle.Height) == Region.Current.Bounds.Height)
                             Region.Rectangle.Height = Region.Current.Bounds.Height;

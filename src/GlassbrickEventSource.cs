@@ -18,7 +18,7 @@ namespace Glassbrick
         private class Tasks
         {
             /// <summary>
-            /// These values must match the Task numbers used in the Event attributes below.
+            /// The tasks that the Event attributes below name.
             /// </summary>
             public const EventTask Message = (EventTask)1;
             public const EventTask Interval = (EventTask)2;
@@ -33,7 +33,7 @@ namespace Glassbrick
         /// Event ids in the attributes must equal the first argument passed to WriteEvent in each
         /// method, or the written events will not line up with their declared metadata.
         /// </summary>
-        [Event(1, Task = (EventTask)1, Level = EventLevel.Informational, Opcode = EventOpcode.Info, Message = "{0}")]
+        [Event(1, Task = Tasks.Message, Level = EventLevel.Informational, Opcode = EventOpcode.Info, Message = "{0}")]
         public void Message(string message)
         {
             if (IsEnabled())
@@ -46,7 +46,7 @@ namespace Glassbrick
         /// Start and Stop share the Interval task and are paired by category and id, so a trace
         /// consumer can compute how long each scope took.
         /// </summary>
-        [Event(2, Task = (EventTask)2, Opcode = EventOpcode.Start)]
+        [Event(2, Task = Tasks.Interval, Opcode = EventOpcode.Start)]
         private void Start(string category, Int32 id, Int32 val, string message)
         {
             if (IsEnabled())
@@ -55,7 +55,7 @@ namespace Glassbrick
             }
         }
 
-        [Event(3, Task = (EventTask)2, Opcode = EventOpcode.Stop)]
+        [Event(3, Task = Tasks.Interval, Opcode = EventOpcode.Stop)]
         private void Stop(string category, Int32 id)
         {
             if (IsEnabled())
@@ -64,7 +64,7 @@ namespace Glassbrick
             }
         }
 
-        [Event(4, Task = (EventTask)3, Opcode = EventOpcode.Info, Message = "Zoom: {0} ({1}, {2})")]
+        [Event(4, Task = Tasks.Update, Opcode = EventOpcode.Info, Message = "Zoom: {0} ({1}, {2})")]
         public void Update(float zoomFactor, float x, float y)
         {
             if (IsEnabled())
@@ -73,7 +73,7 @@ namespace Glassbrick
             }
         }
 
-        [Event(5, Task = (EventTask)4, Opcode = EventOpcode.Info)]
+        [Event(5, Task = Tasks.UpdateColour, Opcode = EventOpcode.Info)]
         public void UpdateColour(string colourArray)
         {
             if (IsEnabled())
@@ -82,7 +82,7 @@ namespace Glassbrick
             }
         }
 
-        [Event(6, Task = (EventTask)5, Opcode = EventOpcode.Info)]
+        [Event(6, Task = Tasks.ChangeScreen, Opcode = EventOpcode.Info)]
         public void ChangeScreen(string name, int left, int top, int right, int bottom, bool trackScreen)
         {
             if (IsEnabled())
@@ -92,7 +92,7 @@ namespace Glassbrick
             }
         }
 
-        [Event(7, Task = (EventTask)6, Opcode = EventOpcode.Info, Message = "{0} by {1}")]
+        [Event(7, Task = Tasks.Hotkey, Opcode = EventOpcode.Info, Message = "{0} by {1}")]
         public void Hotkey(string hotkey, float amount)
         {
             if (IsEnabled())

@@ -243,7 +243,7 @@ namespace Glassbrick
         /// <summary>
         /// The colour transitions over which the user can cycle.
         /// </summary>
-        private static readonly float?[] ColourTransitions = { 0.020833334f, 1f / 16f, 1f / 8f, 1f / 4f, null };
+        private static readonly float?[] ColourTransitions = { 1f / 48f, 1f / 16f, 1f / 8f, 1f / 4f, null };
 
         /// <summary>
         /// The track speeds over which the user can cycle.

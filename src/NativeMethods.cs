@@ -31,6 +31,7 @@ namespace Glassbrick
         public const int MS_SHOWMAGNIFIEDCURSOR = 0x0001;
         public const int SWP_NOSIZE = 0x0001; //  Retains the current size (ignores the cx and cy parameters).
         public const int SWP_NOMOVE = 0x0002; //  Retains the current position (ignores the X and Y parameters).
+        public const int SWP_NOZORDER = 0x0004; //  Retains the current Z order (ignores the hWndInsertAfter parameter).
         public const int SWP_NOACTIVATE = 0x0010; // Does not activate the window. If this flag is not set, the window is activated and moved to the top of either the topmost or non-topmost group (depending on the setting of the hWndInsertAfter parameter).
         public const int HWND_TOPMOST = -1;
 

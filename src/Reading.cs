@@ -101,7 +101,7 @@ namespace Glassbrick
             // the overlay follows the pointer to another screen.
             Location = Screen.FromPoint(Cursor.Position).Bounds.Location;
             Size = Screen.FromPoint(Cursor.Position).Bounds.Size;            
-            NativeMethods.SetWindowLong(this.Handle, -20, 0x800B8);
+            NativeMethods.SetWindowLong(this.Handle, NativeMethods.GWL_EXSTYLE, 0x800B8);
         }
         private void UpdateFocusPosition()
         {
@@ -535,12 +535,11 @@ namespace Glassbrick
         {
             if (Visible)
             {
-                const float targetOpacity = TargetOpacity;
                 const double animationAcceleration = 0.01d;
-                Opacity += animationAcceleration + (targetOpacity - Opacity) * animationAcceleration;
-                if (Opacity >= targetOpacity)
+                Opacity += animationAcceleration + (TargetOpacity - Opacity) * animationAcceleration;
+                if (Opacity >= TargetOpacity)
                 {
-                    Opacity = targetOpacity;
+                    Opacity = TargetOpacity;
                     TurnOnTimer.Enabled = false;
                 }
             }
@@ -552,9 +551,9 @@ namespace Glassbrick
                 SetWindow();
                 Show();
                 UpdateFocusPosition();
-                // Setting the mode to 0 makes the next active tick see a change, unless the
-                // current mode is 0. The background then fades to the current mode's colour.
-                _colourModePre = 0;
+                // Setting the mode to Default makes the next active tick see a change, unless the
+                // current mode is Default. The background then fades to the current mode's colour.
+                _colourModePre = ColourMode.Default;
             }
         }
         /// <summary>

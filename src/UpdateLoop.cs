@@ -156,7 +156,7 @@ namespace Glassbrick
                     threadSleepTime = (int)Math.Max(frameTime - update.TotalMilliseconds + threadSleepTime, 1);
 
                     // Update dt, which is used to smooth updates
-                    dt = (1.0 * update.Milliseconds) / 16.666666666666668;
+                    dt = update.Milliseconds / (1000D / 60);
 
                     currTime = newCurrTime;
                 }

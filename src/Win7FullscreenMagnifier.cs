@@ -21,7 +21,7 @@ namespace Glassbrick
             var cp = new CreateParams
                          {
                              Style = 0x080800A9,
-                             ClassName = "Magnifier",
+                             ClassName = NativeMethods.WC_MAGNIFIER,
                              Caption = "DummyMagWindow",
                              Parent = IntPtr.Zero
                          };

@@ -102,7 +102,6 @@ namespace Glassbrick
 
             internal void SetTopMost()
             {
-                var HWND_TOPMOST = new IntPtr(-1);
                 Action resize =
                     () =>
                         {
@@ -114,12 +113,12 @@ namespace Glassbrick
                                 // restores top-most order.
                                 NativeMethods.SetWindowPos(
                                     this.Handle,
-                                    HWND_TOPMOST,
+                                    new IntPtr(NativeMethods.HWND_TOPMOST),
                                     Screen.PrimaryScreen.Bounds.Left,
                                     Screen.PrimaryScreen.Bounds.Top,
                                     Screen.PrimaryScreen.Bounds.Width,
                                     Screen.PrimaryScreen.Bounds.Height,
-                                    0x0001 | 0x0002 | 0x0010);
+                                    NativeMethods.SWP_NOSIZE | NativeMethods.SWP_NOMOVE | NativeMethods.SWP_NOACTIVATE);
                             }
                         };
 
@@ -180,7 +179,7 @@ namespace Glassbrick
                         this.Height = screen.Bounds.Height;
                         // The magnifier child fills the form again and shows the new screen; the
                         // flags keep its z-order and activation.
-                        NativeMethods.SetWindowPos(this._magWindow.Handle, IntPtr.Zero, 0, 0, this.Width, this.Height, 0x0004 | 0x0010);
+                        NativeMethods.SetWindowPos(this._magWindow.Handle, IntPtr.Zero, 0, 0, this.Width, this.Height, NativeMethods.SWP_NOZORDER | NativeMethods.SWP_NOACTIVATE);
                         NativeMethods.MagSetWindowSource(this._magWindow.Handle, screen.Bounds);
                     }));
             }
@@ -198,7 +197,7 @@ namespace Glassbrick
                     var cp = new CreateParams
                                  {
                                      Style = 0x50000009,
-                                     ClassName = "Magnifier",
+                                     ClassName = NativeMethods.WC_MAGNIFIER,
                                      Caption = "MagnifierWindow",
                                      Parent = parent.Handle,
                                      X = 0,
