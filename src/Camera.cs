@@ -295,9 +295,7 @@ namespace Glassbrick
             System.Windows.Point min = new System.Windows.Point(rects.Min(x => x.X), rects.Min(x => x.Y));
             System.Windows.Point max = new System.Windows.Point(rects.Max(x => x.X + x.Width), rects.Max(x => x.Y + x.Height));
 
-            Rect rect = new Rect(min, max);
-
-            return rect;
+            return new Rect(min, max);
         }
 
         static class Zoom
@@ -1917,15 +1915,15 @@ namespace Glassbrick
 
             if (_s.Settings.AddFrame)
             {
-                left -= (double)Frame.FrameSize;
-                right += (double)Frame.FrameSize;
+                left -= Frame.FrameSize;
+                right += Frame.FrameSize;
             }
 
             // The clamped value is written back through the property setter, which also sets
             // NeedsUpdate.
-            ReadingOffset = Clamp((float)ReadingOffset, left, right);
+            ReadingOffset = Clamp(ReadingOffset, left, right);
 
-            _view.X += (double)ReadingOffset;
+            _view.X += ReadingOffset;
         }
 
         void UpdateStep()

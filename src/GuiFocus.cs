@@ -70,8 +70,7 @@ namespace Glassbrick
             // it flashes the caret when not in the window
             if (guiInfo.flags == (int)NativeMethods.GuiFlags.CaretBlinking)
             {
-                var rect = textCaret;
-                TextChanged?.Invoke(this, rect);
+                TextChanged?.Invoke(this, textCaret);
             }
         }
 

@@ -205,19 +205,19 @@ namespace Glassbrick
                 // update, the division yields infinity and the int cast is undefined.
                 switch (_s.Settings.ColourTransitionIndex) {
                 case 0:
-                    _randomTimer = (int)(((double)256)/_deltaTime);
+                    _randomTimer = (int)(256 / _deltaTime);
                     break;
                 case 1:
-                    _randomTimer = (int)(((double)128)/_deltaTime);
+                    _randomTimer = (int)(128 / _deltaTime);
                     break;
                 case 2:
-                    _randomTimer = (int)(((double)64)/_deltaTime);
+                    _randomTimer = (int)(64 / _deltaTime);
                     break;
                 case 3:
-                    _randomTimer = (int)(((double)32)/_deltaTime);
+                    _randomTimer = (int)(32 / _deltaTime);
                     break;
                 case 4:
-                    _randomTimer = (int)(((double)16)/_deltaTime);
+                    _randomTimer = (int)(16 / _deltaTime);
                     break;
 
                 }

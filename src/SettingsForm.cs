@@ -304,7 +304,7 @@ namespace Glassbrick
             // to that value; below Windows 8 one item has been removed, so higher modes land on a
             // different item or fall outside the list.
             comboBoxRenderType.SelectedIndex = (int)_s.ModifiedSettings.CurrentRenderMode;
-            numericRefreshRate.Value = (decimal)_s.ModifiedSettings.RefreshRate;
+            numericRefreshRate.Value = _s.ModifiedSettings.RefreshRate;
 
             // Each hotkey box shows the current binding text and gets a matching tooltip.
             foreach (var mapping in _textBoxMappings)

@@ -149,8 +149,7 @@ namespace Glassbrick
 
             if (updated)
             {
-                var evt = Modified;
-                evt?.Invoke(this, new System.EventArgs());
+                Modified?.Invoke(this, new System.EventArgs());
             }
         }
 

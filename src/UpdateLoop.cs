@@ -72,7 +72,7 @@ namespace Glassbrick
                 throw new InvalidOperationException("Tried to start an already running update loop");
             }
 
-            this._mainLoop = Task.Run(new Action(this.RunLoop));
+            this._mainLoop = Task.Run(this.RunLoop);
         }
 
         private void RunLoop()
