@@ -1,20 +1,8 @@
 using System;
-using System.Collections.Generic;
 using Glassbrick.Annotations;
 
 namespace Glassbrick
 {
-    public static class KeyValuePairExts
-    {
-        /// <summary>
-        /// Key turns into Value, Value becomes the Key.
-        /// </summary>
-        /// <typeparam name="TKey">The Key and Value are no longer what they used to be.</typeparam>
-        /// <typeparam name="TValue">The Key and Value are no longer what they used to be.</typeparam>
-        /// <param name="this">This instance.</param>
-        public static KeyValuePair<TValue, TKey> Reverse<TKey, TValue>(this KeyValuePair<TKey, TValue> @this) => new KeyValuePair<TValue, TKey>(@this.Value, @this.Key);
-    }
-
     /// <summary>
     /// Fades the magnifier's colour matrix from the current matrix toward a target matrix built
     /// from the settings. Targets are recomputed on every settings change and moved toward each
