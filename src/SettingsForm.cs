@@ -131,10 +131,9 @@ namespace Glassbrick
 
             if (!Configuration.IsWindows8OrGreater)
             {
-                // Index 2 is removed only before Windows 8, so every entry after it shifts down by
-                // one and combo index no longer matches the RenderMode value beyond that point;
-                // LoadSettings and the combo action both cast SelectedIndex straight to and from
-                // RenderMode.
+                // Before Windows 8 the last item, Win8 fullscreen (index 2), is removed. The items
+                // before it keep their indices, so LoadSettings and the combo action can still
+                // cast SelectedIndex straight to and from RenderMode.
                 comboBoxRenderType.Items.RemoveAt(2);
             }
 
@@ -300,9 +299,8 @@ namespace Glassbrick
 
             checkBoxCursorKeysWASD.Checked = _s.ModifiedSettings.CursorKeysWasd;
             checkBoxCursorKeysArrows.Checked = _s.ModifiedSettings.CursorKeysArrows;
-            // Casting the mode straight to an index assumes the combo still holds every entry up
-            // to that value; below Windows 8 one item has been removed, so higher modes land on a
-            // different item or fall outside the list.
+            // The mode is the combo index. Before Windows 8, Load has already turned a saved
+            // Win8Fullscreen, whose item is removed, into Fullscreen.
             comboBoxRenderType.SelectedIndex = (int)_s.ModifiedSettings.CurrentRenderMode;
             numericRefreshRate.Value = _s.ModifiedSettings.RefreshRate;
 
