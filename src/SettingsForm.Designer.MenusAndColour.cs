@@ -11,7 +11,7 @@ namespace Glassbrick
         /// Sets up the tray and restore menus, the about box, zoom amount, colour modes, colour
         /// transition and the hotkey boxes.
         /// </summary>
-        private void InitializeComponentPart2()
+        private void InitializeMenusAndColour()
         {
             // 
             // checkBoxTrackInclude3

@@ -12,7 +12,7 @@ namespace Glassbrick
         /// Sets up auto zoom-out, mouse, cursor keys, rendering and the first track modes. Auto
         /// zoom-out accepts 0–90 seconds; refresh rate 15–144, stepping by 5.
         /// </summary>
-        private void InitializeComponentPart3()
+        private void InitializeMouseAndTracking()
         {
             this.tableAutoZoomOut.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
             this.tableAutoZoomOut.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());

@@ -12,7 +12,7 @@ namespace Glassbrick
 		/// Sets up the last track modes, track and zoom speed, the tabs and the reading group; the area
 		/// fields and cycle checkboxes all notify settingControl_Changed.
 		/// </summary>
-		private void InitializeComponentPart4()
+		private void InitializeTabsAndReading()
 		{
 			labelBorderSize2.Name = "labelBorderSize2";
 			labelBorderSize2.Size = new System.Drawing.Size(89, 28);

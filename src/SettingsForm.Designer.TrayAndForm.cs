@@ -6,7 +6,7 @@ namespace Glassbrick
         /// Sets up the reading labels and hotkey box, the tray icon and the form itself. Layout and
         /// EndInit calls must stay last, after every property is set.
         /// </summary>
-        private void InitializeComponentPart5()
+        private void InitializeTrayAndForm()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(SettingsForm));
             this.labelReadingUp.Size = new System.Drawing.Size(26, 16);

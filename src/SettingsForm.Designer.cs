@@ -976,10 +976,10 @@ namespace Glassbrick
             checkBoxTrackInclude3.Margin = new System.Windows.Forms.Padding(0);
             checkBoxTrackInclude3.Name = "checkBoxTrackInclude3";
             checkBoxTrackInclude3.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            InitializeComponentPart2();
-            InitializeComponentPart3();
-            InitializeComponentPart4();
-            InitializeComponentPart5();
+            InitializeMenusAndColour();
+            InitializeMouseAndTracking();
+            InitializeTabsAndReading();
+            InitializeTrayAndForm();
         }
     }
 }
